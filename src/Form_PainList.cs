@@ -219,12 +219,11 @@ namespace ZenteTor
         }
 
         /// <summary>
-        /// This is the designer-wired pager handler. Each time it fires, it adds one more
-        /// MyPagerEvents subscription to the pager.
+        /// This is the designer-wired pager handler. Each page choice reloads the list with it.
         /// </summary>
         private void userControlForPage_myPagerEvents(int curPage, int pageSize)
         {
-            userControlForPage.myPagerEvents += new UserControlForPage.MyPagerEvents(MyPagerEvents);
+            MyPagerEvents(curPage, pageSize);
         }
 
         /// <summary>

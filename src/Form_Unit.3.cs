@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Print;
 using HL_FristAidPlatform_Public;

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using HL_FristAidPlatform_DTO.Report_Manage.Middle;
 using System.Drawing;
-using DevExpress.XtraCharts;
 using HL_FristAidPlatform_Print;
 
 namespace ZenteTor

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Layout;
 using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_MultiSystemPublic;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

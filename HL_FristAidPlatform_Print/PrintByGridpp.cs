@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace HL_FristAidPlatform_Print
+{
+    /// <summary>
+    /// Prints a report template shipped beside the program. The template is plain text: each
+    /// line is printed as it stands, with every [Column] replaced by that column of the table's
+    /// first row; a line starting with "#" is printed as a heading. The filled sheet is printed
+    /// with WinForms printing, in a preview first when asked.
+    /// </summary>
+    public class PrintByGridpp
+    {
+        public void PrintReport(DataTable table, string printer, string reportFile, bool preview)
+        {
+            var document = new ReportDocument(Fill(File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, reportFile)), table));
+            document.DocumentName = reportFile;
+            if (!string.IsNullOrEmpty(printer)) document.PrinterSettings.PrinterName = printer;
+            if (preview)
+            {
+                using (var dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 1000 })
+                    dialog.ShowDialog();
+            }
+            else document.Print();
+        }
+
+        private static List<string> Fill(IEnumerable<string> template, DataTable table)
+        {
+            DataRow row = table.Rows.Count > 0 ? table.Rows[0] : null;
+            return template.Select(line => Regex.Replace(line, @"\[(\w+)\]", m =>
+                row != null && table.Columns.Contains(m.Groups[1].Value) ? Convert.ToString(row[m.Groups[1].Value]) : "")).ToList();
+        }
+
+        /// <summary>The filled sheet: its lines, printed down the page and on as many pages as they need.</summary>
+        public class ReportDocument : PrintDocument
+        {
+            private int next;
+            public ReportDocument(List<string> lines) { Lines = lines; }
+            public List<string> Lines { get; }
+
+            protected override void OnBeginPrint(PrintEventArgs e) { base.OnBeginPrint(e); next = 0; }
+
+            protected override void OnPrintPage(PrintPageEventArgs e)
+            {
+                base.OnPrintPage(e);
+                float y = e.MarginBounds.Top;
+                using (var body = new Font("WenQuanYi Micro Hei", 9F))
+                using (var heading = new Font("WenQuanYi Micro Hei", 14F, FontStyle.Bold))
+                {
+                    for (; next < Lines.Count; next++)
+                    {
+                        bool isHeading = Lines[next].StartsWith("#");
+                        Font font = isHeading ? heading : body;
+                        string text = isHeading ? Lines[next].TrimStart('#', ' ') : Lines[next];
+                        float height = e.Graphics.MeasureString(text, font, e.MarginBounds.Width).Height;
+                        if (y + height > e.MarginBounds.Bottom && y > e.MarginBounds.Top) { e.HasMorePages = true; return; }
+                        e.Graphics.DrawString(text, font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, height));
+                        y += height + 2;
+                    }
+                }
+            }
+        }
+    }
+}
