@@ -107,6 +107,7 @@ namespace ZenteTor
                         // The second and third panels are shown only when a row exists for them.
                         // The first slot is always visible.
                         panelControl1.Visible = true;
+                        IsCTNT = 1;
                         labelControl4.Tag = item["ID"].ToString();
                         textEdit1.Tag = item["GUID"].ToString();
                         radioGroup2.EditValue = PublicClass.ToString(item["Type"], "");
@@ -167,6 +168,7 @@ namespace ZenteTor
                     if (index == 3)
                     {
                         panelControl2.Visible = true;
+                        IsCTNT = 2;
                         labelControl7.Tag = item["ID"].ToString();
                         textEdit2.Tag = item["GUID"].ToString();
                         radioGroup3.EditValue = PublicClass.ToString(item["Type"], "");
@@ -278,6 +280,7 @@ namespace ZenteTor
                             // The panel is hidden only after the server reports success. On
                             // failure it stays visible so the user can retry.
                             panelControl2.Visible = false;
+                            IsCTNT = Math.Min(IsCTNT, 1);
                         }
                         else
                         {
@@ -319,7 +322,7 @@ namespace ZenteTor
                         {
                             XtraMessageBox.Show("删除报告记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             panelControl1.Visible = false;
-                            isECG = 0;
+                            IsCTNT = 0;
                         }
                         else
                         {
@@ -457,6 +460,7 @@ namespace ZenteTor
             string ECGDiagnoseTime = time_ECG_Diagnose_Time.TimeValue;
             string ID = time_ECG_Time.Tag?.ToString();
             saveECG(ID, FirstECG, ECGTime, ECGDiagnoseTime, 1);
+            BindECG();
 
         }
         /// <summary>

@@ -25,6 +25,9 @@ namespace ZenteTor.Tests
         private static readonly HashSet<Form> seen = new HashSet<Form>();
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
+        private static Exception failure;
+        /// <summary>The file the next open-file dialog chooses; null cancels it.</summary>
+        public static string FileToOpen;
 
         static Ui()
         {
@@ -48,24 +51,34 @@ namespace ZenteTor.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => Pump();
                 timer.Start();
+                Application.ThreadException += (s, e) => failure = failure ?? e.Exception;
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true };
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.Wait();
             marshal = created;
         }
 
+        /// <summary>Starts the data service stand-in and signs in, once.</summary>
+        public static void Ready() { }
+
         /// <summary>Runs a step on the UI thread and hands back what it threw.</summary>
         public static void Run(Action step)
         {
             Exception error = null;
+            Messages.Clear();
+            Answer = DialogResult.Yes;
+            FileToOpen = null;
             marshal.Invoke((Action)(() =>
             {
+                failure = null;
                 try { step(); }
                 catch (Exception ex) { error = ex; }
                 finally { expected.Clear(); }
+                error = error ?? failure;
             }));
             if (error != null) throw new Exception(error.Message, error);
         }
@@ -87,14 +100,47 @@ namespace ZenteTor.Tests
                     form.DialogResult = buttons == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
                     continue;
                 }
+                if (form.GetType().Name == "DialogForm")
+                {
+                    seen.Add(form);
+                    object dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = FileToOpen ?? "";
+                    Get<Button>(dialog, FileToOpen == null ? "cancelButton" : "openSaveButton").PerformClick();
+                    continue;
+                }
                 int i = expected.FindIndex(e => e.type.IsInstanceOfType(form));
                 if (i < 0) continue;
                 seen.Add(form);
                 Action<Form> act = expected[i].act;
                 expected.RemoveAt(i);
-                act(form);
+                // Run outside the timer's tick, so that the timer still answers the windows the action opens.
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { act(form); }
+                    catch (Exception ex) { failure = failure ?? ex; form.Close(); }
+                }));
             }
         }
+
+        /// <summary>A private field of an object, as the form holds it.</summary>
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (info != null) return (T)info.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>The text the list's grid shows in a row for a field.</summary>
+        public static string Cell(Form list, int row, string field)
+        {
+            var grid = (DataGridView)Find<Control>(list, "gridControl1").Controls[0];
+            return Convert.ToString(grid.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => ((DataGridViewTextBoxColumn)c.OwningColumn).DataPropertyName == field).FormattedValue);
+        }
+
+        public static int RowCount(Form list) => ((DataGridView)Find<Control>(list, "gridControl1").Controls[0]).Rows.Count;
 
         public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 

@@ -1,0 +1,166 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
+using Xunit;
+
+namespace ZenteTor.Tests
+{
+    /// <summary>The patient list's jobs, from its own buttons, against the data service stand-in.</summary>
+    public class ListJobTests
+    {
+        private static void Query(Form list, string name)
+        {
+            Ui.Find<TextEdit>(list, "txt_name").Text = name;
+            Ui.Click(list, "simpleButton1");
+        }
+
+        private static void OnList(Action<Form_PainList> steps) => Ui.Run(() =>
+        {
+            using (var list = new Form_PainList())
+            {
+                list.Show();
+                steps(list);
+            }
+        });
+
+        /// <summary>J1: the list filters by 建档时间 (whole end day), 来院方式, 初步诊断 and 姓名, and shows codes as text.</summary>
+        [Fact]
+        public void ListFiltersCasesAndShowsCodesAsText()
+        {
+            string name = Cases.Unique("筛选");
+            Cases.Add(name + "甲", "1", "1");
+            Cases.Add(name + "乙", "3", "2");
+            Cases.Add(name + "丙", "4", "8", DateTime.Now.AddDays(-40));
+            OnList(list =>
+            {
+                Query(list, name);
+                Assert.Equal(2, Ui.RowCount(list));
+                Ui.Click(list, "simpleButton_ToDay");
+                Assert.Equal(2, Ui.RowCount(list));
+                Ui.Find<LookUpEdit>(list, "lookUpEdit_HospitalMode").Text = "自行来院";
+                Ui.Click(list, "simpleButton1");
+                Assert.Equal(1, Ui.RowCount(list));
+                Assert.Equal(new[] { name + "乙", "男", "自行来院", "NSTEMI", "填报中" },
+                    new[] { "Name", "Gender", "CW_Coming_Way_Code", "CP_Diagnosis_Code", "Status" }.Select(f => Ui.Cell(list, 0, f)));
+                Ui.Find<ComboBoxEdit>(list, "comboBox_PreliminaryDiagnosis").Text = "STEMI";
+                Ui.Click(list, "simpleButton1");
+                Assert.Equal(0, Ui.RowCount(list));
+                Ui.Click(list, "simpleButton_all");
+                Query(list, name);
+                Assert.Equal(3, Ui.RowCount(list));
+                Assert.Equal("院内发病", Ui.Cell(list, 0, "CW_Coming_Way_Code") == "院内发病" ? "院内发病" : Ui.Cell(list, 2, "CW_Coming_Way_Code"));
+            });
+        }
+
+        /// <summary>J2: the pager shows page x of y and the total, and a page choice shows that page.</summary>
+        [Fact]
+        public void PagerShowsTheChosenPage()
+        {
+            string name = Cases.Unique("分页");
+            for (int i = 0; i < 21; i++) Cases.Add(name);
+            OnList(list =>
+            {
+                Query(list, name);
+                var pager = Ui.Find<UserControlForPage>(list, "userControlForPage");
+                Assert.Equal(20, Ui.RowCount(list));
+                Assert.Contains(pager.Controls[0].Controls.Cast<Control>(), c => c.Text == "第 1 / 2 页，共 21 条");
+                pager.Controls[0].Controls.Cast<Control>().OfType<Button>().Single(b => b.Text == "下一页").PerformClick();
+                Assert.Equal(1, Ui.RowCount(list));
+                Assert.Contains(pager.Controls[0].Controls.Cast<Control>(), c => c.Text == "第 2 / 2 页，共 21 条");
+            });
+        }
+
+        /// <summary>J3: 添加患者 stores the case entered in the form and the list shows it; an empty 姓名 stores nothing.</summary>
+        [Fact]
+        public void AddedCaseIsStoredAndListed()
+        {
+            string name = Cases.Unique("新增");
+            OnList(list =>
+            {
+                Ui.Expect<Form_Unit>(unit =>
+                {
+                    Ui.Click(unit, "simpleButton_Save");
+                    Ui.Find<TextEdit>(unit, "textEdit_NAME").Text = name;
+                    Ui.Find<RadioGroup>(unit, "radioGroup_Gender").EditValue = "2";
+                    Ui.Find<TextEdit>(unit, "txt_Age").Text = "58";
+                    Ui.Find<TimeControl>(unit, "time_Attack_Time").TimeValue = "2026-12-14 07:30";
+                    Ui.Find<RadioGroup>(unit, "radioGroup_CW_Coming_Way_Code").EditValue = "3";
+                    Ui.Click(unit, "simpleButton_Save");
+                });
+                Ui.Click(list, "simpleButton2");
+                Assert.Equal(new[] { "患者姓名不能为空", "保存成功" }, Ui.Messages);
+                Query(list, name);
+                Assert.Equal(1, Ui.RowCount(list));
+                Assert.Equal(new[] { "女", "58", "自行来院" }, new[] { "Gender", "Age", "CW_Coming_Way_Code" }.Select(f => Ui.Cell(list, 0, f)));
+            });
+        }
+
+        /// <summary>J4: a double-clicked case opens filled in; a changed field is saved on the same case.</summary>
+        [Fact]
+        public void OpenedCaseIsEditedInPlace()
+        {
+            string name = Cases.Unique("编辑");
+            Cases.Add(name, "3", "2");
+            OnList(list =>
+            {
+                Query(list, name);
+                Ui.Expect<Form_Unit>(unit =>
+                {
+                    Assert.Equal(name, Ui.Find<TextEdit>(unit, "textEdit_NAME").Text);
+                    Assert.Equal("3", Ui.Find<RadioGroup>(unit, "radioGroup_CW_Coming_Way_Code").EditValue);
+                    Assert.Equal("2", Ui.Find<RadioGroup>(unit, "radioGroup_CP_Diagnosis_Code").EditValue);
+                    Assert.Equal("2026-12-01 08:00:00", Ui.Find<TimeControl>(unit, "time_Attack_Time").TimeValue);
+                    Ui.Find<TextEdit>(unit, "txt_Age").Text = "61";
+                    Ui.Click(unit, "simpleButton_Save");
+                    unit.Close();
+                });
+                Ui.Raise(Ui.Find<Control>(list, "gridControl1"), "OnDoubleClick");
+                Assert.Equal(new[] { "保存成功" }, Ui.Messages);
+                Ui.Click(list, "simpleButton1");
+                Assert.Equal(1, Ui.RowCount(list));
+                Assert.Equal("61", Ui.Cell(list, 0, "Age"));
+            });
+        }
+
+        /// <summary>J5: 删除病例, confirmed, removes the case from the list and shows the service's message.</summary>
+        [Fact]
+        public void DeletedCaseLeavesTheList()
+        {
+            string name = Cases.Unique("删除");
+            Cases.Add(name);
+            OnList(list =>
+            {
+                Query(list, name);
+                Ui.Get<ToolStripMenuItem>(list, "删除病例ToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { "是否确定删除该病例？", "删除成功" }, Ui.Messages);
+                Assert.Equal(0, Ui.RowCount(list));
+            });
+        }
+
+        /// <summary>J12: 上转 on an open case marks it referred, and the list shows 已上转.</summary>
+        [Fact]
+        public void ReferredCaseShowsAsReferred()
+        {
+            string name = Cases.Unique("上转");
+            Cases.Add(name);
+            OnList(list =>
+            {
+                Query(list, name);
+                Ui.Expect<Form_Unit>(unit =>
+                {
+                    Ui.Expect<Form_UpwardReferral>(referral =>
+                    {
+                        referral.Controls.OfType<Button>().Single(b => b.Text == "确认上转").PerformClick();
+                        unit.Close();
+                    });
+                    Ui.Click(unit, "btn_UpwardReferral");
+                });
+                Ui.Raise(Ui.Find<Control>(list, "gridControl1"), "OnDoubleClick");
+                Ui.Click(list, "simpleButton1");
+                Assert.Equal("已上转", Ui.Cell(list, 0, "IsForward"));
+            });
+        }
+    }
+}
