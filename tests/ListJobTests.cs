@@ -50,7 +50,7 @@ namespace ZenteTor.Tests
                 Ui.Click(list, "simpleButton_all");
                 Query(list, name);
                 Assert.Equal(3, Ui.RowCount(list));
-                Assert.Equal("院内发病", Ui.Cell(list, 0, "CW_Coming_Way_Code") == "院内发病" ? "院内发病" : Ui.Cell(list, 2, "CW_Coming_Way_Code"));
+                Assert.Equal(new[] { name + "丙", "院内发病", "待查" }, new[] { "Name", "CW_Coming_Way_Code", "CP_Diagnosis_Code" }.Select(f => Ui.Cell(list, 2, f)));
             });
         }
 
