@@ -948,19 +948,18 @@ namespace ZenteTor
                             drPrint["ECG_Diagnose_Time"] = FormattingDate(dtECG.Rows[0]["ECG_Diagnose_Time"]);
                         }
                      
-                        // The arrival codes here are 1 ambulance, 2 walk-in and 3 in-hospital
-                        // onset. The list grid's mapping uses 3 and 4 for the last two, so the two
-                        // mappings do not agree.
+                        // The arrival codes are 1 ambulance, 3 walk-in and 4 in-hospital onset, as
+                        // the form stores them and the list grid shows them.
                         int coming_Way = PublicClass.ToInt32(firstAID.Rows[0]["CW_Coming_Way_Code"], 0);
                         switch (coming_Way)
                         {
                             case 1:
                                 drPrint["CW_Coming_Way_Code"] = string.Format("{0}救护车 {1}自行来院 {1}院内发病", liner, noneLiner);
                                 break;
-                            case 2:
+                            case 3:
                                 drPrint["CW_Coming_Way_Code"] = string.Format("{1}救护车 {0}自行来院 {1}院内发病", liner, noneLiner);
                                 break;
-                            case 3:
+                            case 4:
                                 drPrint["CW_Coming_Way_Code"] = string.Format("{1}救护车 {1}自行来院 {0}院内发病", liner, noneLiner);
                                 break;
 
