@@ -294,6 +294,10 @@ namespace ZenteTor
                                 MessageBox.Show("身份证格式错误");
                             }
                             string birthtest = id.Substring(6, 8);
+                            // 年龄 comes from the birth date, in whole years up to today.
+                            DateTime birthday = DateTime.ParseExact(birthtest, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+                            int age = DateTime.Today.Year - birthday.Year;
+                            txt_Age.Text = (birthday.AddYears(age) > DateTime.Today ? age - 1 : age).ToString();
                             // The second-to-last character decides gender: odd gives "1" and even
                             // gives "2". A non-digit here throws and is caught by the handler
                             // below.

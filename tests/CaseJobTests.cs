@@ -134,5 +134,25 @@ namespace ZenteTor.Tests
                 }
             });
         }
+
+        /// <summary>J11: a loaded case shows the fields of its answers (LoadVisible), with their checks applied.</summary>
+        [Fact]
+        public void LoadedCaseShowsTheFieldsOfItsAnswers()
+        {
+            string guid = Cases.Add(Cases.Unique("检验"), more: unit =>
+            {
+                unit.T_Service_ChestPain_FirstAIDInfo.Is_Null_Attack_Detail_Time = "1";
+                unit.T_Service_ChestPain_FirstAIDInfo.Attack_Zone = "2";
+                unit.t_Service_ChestPain_TreatmentInfo.Is_CR = "1";
+                unit.t_Service_ChestPain_TreatmentInfo.CR_Value = "95";
+            });
+            OnCase(guid, form =>
+            {
+                var cr = Ui.Find<TextEdit>(form, "txt_CR_Value");
+                Assert.Equal(new object[] { true, "95", Color.Red }, new object[] { cr.Visible, cr.Text, cr.ForeColor });
+                var zone = Ui.Find<LookUpEdit>(form, "lookUp_Attack_Zone");
+                Assert.Equal(new object[] { true, "上午(6-12点)" }, new object[] { zone.Visible, zone.Text });
+            });
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace ZenteTor.Tests
     /// <summary>Stores cases in the data service stand-in through the program's own client.</summary>
     public static class Cases
     {
-        public static string Add(string name, string comingWay = "1", string diagnosis = "1", DateTime? created = null)
+        public static string Add(string name, string comingWay = "1", string diagnosis = "1", DateTime? created = null, Action<ChestPainUnitDTO> more = null)
         {
             Ui.Ready();
             string guid = Guid.NewGuid().ToString();
@@ -28,6 +28,7 @@ namespace ZenteTor.Tests
                 t_Service_ChestPain_TreatmentInfo = new T_Service_ChestPain_TreatmentInfoDTO { CP_Diagnosis_Code = diagnosis },
                 T_Service_ChestPain_OutComeInfo = new T_Service_ChestPain_OutComeInfoDTO(),
             };
+            more?.Invoke(unit);
             Assert.True(new HttpClientFactory<ChestPainUnitDTO>().VisitFactory()
                 .Post("api/service/T_Service_Patient/AddForUnit", new List<ChestPainUnitDTO> { unit }).Success);
             return guid;
