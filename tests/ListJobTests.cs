@@ -175,13 +175,13 @@ namespace ZenteTor.Tests
             {
                 Query(list, name);
                 List<string> lines = null;
-                Ui.Expect<PrintPreviewDialog>(preview => { lines = ((PrintByGridpp.ReportDocument)preview.Document).Lines; preview.Close(); });
+                Ui.Expect<PrintByGridpp.ReportPreview>(preview => { lines = preview.Document.Lines; preview.Close(); });
                 Ui.Click(list, "simpleButton_Print");
                 Assert.Equal("# 示范人民医院 胸痛中心时间管理节点表", lines[0]);
                 Assert.Contains(lines, l => l.StartsWith($"姓名：{name}    性别：■男□女    年龄：60"));
                 Assert.Contains("来院方式：□救护车 □自行来院 ■院内发病", lines);
                 Assert.Contains("初步诊断：■STEMI □NSTEMI □UA □主动脉夹层 □肺动脉栓塞 □非ACS心源性胸痛 □其它非心源性胸痛 □待查", lines);
-                Ui.Expect<PrintPreviewDialog>(preview => preview.Close());
+                Ui.Expect<PrintByGridpp.ReportPreview>(preview => preview.Close());
                 Ui.Click(list, "simpleButton_Print");
             });
             Assert.Equal("2", DBHelpClass.Get($"api/service/T_Service_Patient/GetModelByIdOrGuid?guid={guid}").Rows[0]["Print_CPTRS_Num"]);
