@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -185,6 +188,32 @@ namespace ZenteTor.Tests
                 Ui.Click(list, "simpleButton_Print");
             });
             Assert.Equal("2", DBHelpClass.Get($"api/service/T_Service_Patient/GetModelByIdOrGuid?guid={guid}").Rows[0]["Print_CPTRS_Num"]);
+        }
+
+        /// <summary>With the data service unreachable the list opens empty, shows no total, and the error goes to the log.</summary>
+        [Fact]
+        public void UnreachableServiceLeavesTheListEmptyAndLogsIt()
+        {
+            Cases.Add(Cases.Unique("断开"));
+            string ini = PublicClass.SystemProfileConfigFile, settings = File.ReadAllText(ini);
+            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+            long logged = File.Exists(log) ? new FileInfo(log).Length : 0;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            try
+            {
+                File.WriteAllText(ini, System.Text.RegularExpressions.Regex.Replace(settings, "Address=.*", $"Address=http://127.0.0.1:{closedPort}/"));
+                OnList(list =>
+                {
+                    Assert.Equal(0, Ui.RowCount(list));
+                    Assert.Contains(Ui.Find<UserControlForPage>(list, "userControlForPage").Controls[0].Controls.Cast<Control>(), c => c.Text == "第 1 / 1 页，共 0 条");
+                });
+                byte[] written = File.ReadAllBytes(log);
+                Assert.Contains("api/service/ChestPainUnit/GetChestPainUnitList", System.Text.Encoding.UTF8.GetString(written, (int)logged, written.Length - (int)logged));
+            }
+            finally { File.WriteAllText(ini, settings); }
         }
     }
 }
