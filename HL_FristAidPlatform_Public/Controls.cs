@@ -11,7 +11,7 @@ namespace HL_FristAidPlatform_Public
     /// give. TimeValue reads "" when empty, else the time as "yyyy-MM-dd HH:mm:ss" (or the text as
     /// typed when it is no time).
     /// </summary>
-    public class TimeControl : UserControl
+    public class TimeControl : Panel
     {
         public enum DateFormat { yyyyMMdd, yyyy_MM_dd, yyyy年MM月dd日, yyyy_年_MM_月_dd_日, YMDHMS, yyyyMMddHHmmss, Format_DateHour }
         public enum TimeFormat { None, HH_mm, HHmm, HH时mm分, HMS, Format_Hour }
