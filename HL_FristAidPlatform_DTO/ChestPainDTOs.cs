@@ -156,17 +156,12 @@ namespace HL_FristAidPlatform_DTO
         public string Hand_Time { get; set; }
     }
 
-    public class T_Service_ChestPain_CTNTDTO
+    /// <summary>A row of a patient's records, with who made and last changed it.</summary>
+    public abstract class T_Service_ChestPain_RecordDTO
     {
         public long? ID { get; set; }
         public string GUID { get; set; }
         public string PatientGuid { get; set; }
-        public string Type { get; set; }
-        public string Value { get; set; }
-        public string Unit { get; set; }
-        public string Status { get; set; }
-        public string Blood_Time { get; set; }
-        public string Report_Time { get; set; }
         public int? DeleteFlag { get; set; }
         public long? CreatorID { get; set; }
         public string Creator { get; set; }
@@ -176,23 +171,23 @@ namespace HL_FristAidPlatform_DTO
         public string EditTime { get; set; }
     }
 
-    public class T_Service_ChestPain_ECGDTO
+    public class T_Service_ChestPain_CTNTDTO : T_Service_ChestPain_RecordDTO
     {
-        public long? ID { get; set; }
-        public string GUID { get; set; }
-        public string PatientGuid { get; set; }
+        public string Type { get; set; }
+        public string Value { get; set; }
+        public string Unit { get; set; }
+        public string Status { get; set; }
+        public string Blood_Time { get; set; }
+        public string Report_Time { get; set; }
+    }
+
+    public class T_Service_ChestPain_ECGDTO : T_Service_ChestPain_RecordDTO
+    {
         public string FirstECG { get; set; }
         public string ECG_Time { get; set; }
         public string ECG_Diagnose_Time { get; set; }
         public string ECGImageFiles { get; set; }
         public string ECGImageType { get; set; }
-        public int? DeleteFlag { get; set; }
-        public long? CreatorID { get; set; }
-        public string Creator { get; set; }
-        public string CreationDate { get; set; }
-        public long? EditorID { get; set; }
-        public string Editor { get; set; }
-        public string EditTime { get; set; }
     }
 
     /// <summary>One case of the chest-pain unit: the patient and its three parts, saved together.</summary>

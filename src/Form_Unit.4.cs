@@ -169,8 +169,9 @@ namespace ZenteTor
                 firstAIDInfoDTO.Distress_Case = PublicClass.ToString(this.radioGroup_Distress_Case.EditValue, "");
                 string _Distress_Case_Detail_String = string.Empty;
                 string _Distress_Case_Detail_Values = string.Empty;
-                // The texts of the checked items are joined with "|" into Distress_Case_Detail.
-                // The matching values are collected but never used.
+                // The values of the checked items are joined with "|" into Distress_Case_Detail,
+                // the codes the print and the reload read. The matching texts are collected but
+                // never used.
                 PublicClass.GetCheckedListBoxItemValues(this.checkedListBox_Distress_Case_Detail, "|", ref _Distress_Case_Detail_String, ref _Distress_Case_Detail_Values);
                 firstAIDInfoDTO.Distress_Case_Detail = _Distress_Case_Detail_String;
                 // When no arrival mode is chosen, the code defaults to "0", which matches none of

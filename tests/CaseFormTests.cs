@@ -14,28 +14,15 @@ namespace ZenteTor.Tests
         [Fact]
         public void SectionHeaderFoldsAndUnfoldsItsSection()
         {
-            Ui.Run(() =>
+            Ui.OnCase("", 1, form =>
             {
-                using (var form = new Form_Unit("", 1))
-                {
-                    form.Show();
-                    var section = Ui.Find<GroupControl>(form, "groupControl5");
-                    Ui.Click(form, "label23");
-                    Assert.Equal(20, section.Height);
-                    Ui.Click(form, "label23");
-                    Assert.True(section.Height >= section.Controls.Cast<Control>().Where(c => c.Visible).Max(c => c.Bottom));
-                }
+                var section = Ui.Find<GroupControl>(form, "groupControl5");
+                Ui.Click(form, "label23");
+                Assert.Equal(20, section.Height);
+                Ui.Click(form, "label23");
+                Assert.True(section.Height >= section.Controls.Cast<Control>().Where(c => c.Visible).Max(c => c.Bottom));
             });
         }
-
-        private static void OnNewCase(Action<Form_Unit> steps) => Ui.Run(() =>
-        {
-            using (var form = new Form_Unit("", 1))
-            {
-                form.Show();
-                steps(form);
-            }
-        });
 
         private static bool Shown(Form form, string name) => Ui.Find<Control>(form, name).Visible;
 
@@ -43,7 +30,7 @@ namespace ZenteTor.Tests
         [Fact]
         public void IdentityCardSetsGenderAndAge()
         {
-            OnNewCase(form =>
+            Ui.OnCase("", 1, form =>
             {
                 var birthday = new DateTime(1990, 3, 7);
                 int age = DateTime.Today.Year - 1990 - (birthday.AddYears(DateTime.Today.Year - 1990) > DateTime.Today ? 1 : 0);
@@ -63,7 +50,7 @@ namespace ZenteTor.Tests
         [Fact]
         public void PhoneAndVitalSignsAreCheckedWhileTyping()
         {
-            OnNewCase(form =>
+            Ui.OnCase("", 1, form =>
             {
                 var phone = Ui.Find<TextEdit>(form, "txt_MobilePhone");
                 phone.Text = "1381234567";
@@ -83,7 +70,7 @@ namespace ZenteTor.Tests
         [Fact]
         public void TroponinIsComparedWithTheLimitAcrossUnits()
         {
-            OnNewCase(form =>
+            Ui.OnCase("", 1, form =>
             {
                 var value = Ui.Find<TextEdit>(form, "txt_CTNT_Value");
                 var status = Ui.Find<ComboBoxEdit>(form, "comboBox_CTNT_Status");
@@ -106,7 +93,7 @@ namespace ZenteTor.Tests
         [Fact]
         public void AnswersShowTheirFollowUpFields()
         {
-            OnNewCase(form =>
+            Ui.OnCase("", 1, form =>
             {
                 void Choose(string group, string value) => Ui.Find<RadioGroup>(form, group).EditValue = value;
                 Choose("radioGroup_Strategy", "0");

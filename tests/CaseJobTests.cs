@@ -14,15 +14,6 @@ namespace ZenteTor.Tests
     /// <summary>The case form's jobs on a stored case, from its own buttons.</summary>
     public class CaseJobTests
     {
-        private static void OnCase(string guid, Action<Form_Unit> steps) => Ui.Run(() =>
-        {
-            using (var form = new Form_Unit(guid, 0))
-            {
-                form.Show();
-                steps(form);
-            }
-        });
-
         private static string Image(int side, ImageFormat format)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + (format == ImageFormat.Png ? ".png" : ".bmp"));
@@ -35,7 +26,7 @@ namespace ZenteTor.Tests
         public void EcgImagesAreUploadedShownAndRemoved()
         {
             string guid = Cases.Add(Cases.Unique("心电"));
-            OnCase(guid, form =>
+            Ui.OnCase(guid, 0, form =>
             {
                 Ui.Click(form, "btn_Upload_ECG");
                 Ui.Find<TimeControl>(form, "time_ECG_Time").TimeValue = "2026-12-14 08:10";
@@ -82,7 +73,7 @@ namespace ZenteTor.Tests
         public void TroponinRoundsAreSavedReloadedAndDeleted()
         {
             string guid = Cases.Add(Cases.Unique("肌钙"));
-            OnCase(guid, form =>
+            Ui.OnCase(guid, 0, form =>
             {
                 Ui.Find<RadioGroup>(form, "radioGroup_Is_CTNT").EditValue = "1";
                 Round(form, "2", "=", "0.05", "ng/ml", First);
@@ -92,7 +83,7 @@ namespace ZenteTor.Tests
                 Round(form, "1", "≥", "3", "ng/l", Third);
                 Ui.Click(form, "simpleButton_Save");
             });
-            OnCase(guid, form =>
+            Ui.OnCase(guid, 0, form =>
             {
                 Assert.Equal(new[] { "True", "2", "=", "0.05", "ng/ml" }, Shown(form, First));
                 Assert.Equal("阳性", Ui.Find<ComboBoxEdit>(form, "comboBox_CTNT_Status").Text);
@@ -102,7 +93,7 @@ namespace ZenteTor.Tests
                 Ui.Find<TextEdit>(form, "textEdit1").Text = "0.03";
                 Ui.Click(form, "simpleButton_Save");
             });
-            OnCase(guid, form =>
+            Ui.OnCase(guid, 0, form =>
             {
                 Assert.Equal(new[] { "True", "1", "<", "0.03", "ug/l" }, Shown(form, Second));
                 Assert.False(Ui.Find<Control>(form, "textEdit2").Parent.Visible);
@@ -117,21 +108,17 @@ namespace ZenteTor.Tests
         [Fact]
         public void AddressLookupsFollowTheChosenProvinceAndCity()
         {
-            Ui.Run(() =>
+            Ui.OnCase("", 1, form =>
             {
-                using (var form = new Form_Unit("", 1))
-                {
-                    form.Show();
-                    var province = Ui.Find<LookUpEdit>(form, "lookUp_Province");
-                    var city = Ui.Find<LookUpEdit>(form, "lookUp_City");
-                    var county = Ui.Find<LookUpEdit>(form, "lookUp_Area");
-                    Assert.Equal(new[] { "广东省", "广州市", "天河区" }, new[] { province.Text, city.Text, county.Text });
-                    Assert.Equal(new object[] { "广州市", "深圳市" }, city.Items.Cast<object>());
-                    province.Text = "湖南省";
-                    Assert.Equal(new object[] { "长沙市" }, city.Items.Cast<object>());
-                    city.Text = "长沙市";
-                    Assert.Equal(new object[] { "岳麓区" }, county.Items.Cast<object>());
-                }
+                var province = Ui.Find<LookUpEdit>(form, "lookUp_Province");
+                var city = Ui.Find<LookUpEdit>(form, "lookUp_City");
+                var county = Ui.Find<LookUpEdit>(form, "lookUp_Area");
+                Assert.Equal(new[] { "广东省", "广州市", "天河区" }, new[] { province.Text, city.Text, county.Text });
+                Assert.Equal(new object[] { "广州市", "深圳市" }, city.Items.Cast<object>());
+                province.Text = "湖南省";
+                Assert.Equal(new object[] { "长沙市" }, city.Items.Cast<object>());
+                city.Text = "长沙市";
+                Assert.Equal(new object[] { "岳麓区" }, county.Items.Cast<object>());
             });
         }
 
@@ -146,7 +133,7 @@ namespace ZenteTor.Tests
                 unit.t_Service_ChestPain_TreatmentInfo.Is_CR = "1";
                 unit.t_Service_ChestPain_TreatmentInfo.CR_Value = "95";
             });
-            OnCase(guid, form =>
+            Ui.OnCase(guid, 0, form =>
             {
                 var cr = Ui.Find<TextEdit>(form, "txt_CR_Value");
                 Assert.Equal(new object[] { true, "95", Color.Red }, new object[] { cr.Visible, cr.Text, cr.ForeColor });

@@ -149,5 +149,15 @@ namespace ZenteTor.Tests
 
         public static void Raise(Control control, string method) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+
+        /// <summary>Opens the case form as the list does (a GUID and mode 0 to edit, "" and 1 to add) and runs the steps on it.</summary>
+        public static void OnCase(string guid, int flag, Action<Form_Unit> steps) => Run(() =>
+        {
+            using (var form = new Form_Unit(guid, flag))
+            {
+                form.Show();
+                steps(form);
+            }
+        });
     }
 }
