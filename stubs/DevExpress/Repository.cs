@@ -68,8 +68,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         private readonly ComboBox owner;
         internal ComboBoxItemCollection(ComboBox owner) { this.owner = owner; }
-        public int Count => owner.Items.Count;
-        public object this[int index] => owner.Items[index];
         /// <summary>Adds the items; text shown before that selects its item once the item is there.</summary>
         public void AddRange(object[] items)
         {
