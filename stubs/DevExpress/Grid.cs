@@ -37,11 +37,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
     }
-
-    public class GridColumnCollection : List<GridColumn>
-    {
-        public new void AddRange(GridColumn[] columns) { base.AddRange(columns); }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -75,7 +70,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        public GridColumnCollection Columns { get; } = new GridColumnCollection();
+        public List<GridColumn> Columns { get; } = new List<GridColumn>();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public int ColumnPanelRowHeight { get; set; }
@@ -131,11 +126,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewCollection : List<BaseView>
-    {
-        public new void AddRange(BaseView[] views) { base.AddRange(views); }
-    }
-
     public class GridControl : UserControl, ISupportInitialize
     {
         internal readonly DataGridView Grid;
@@ -165,7 +155,7 @@ namespace DevExpress.XtraGrid
         }
 
         public GridView MainView { get; set; }
-        public ViewCollection ViewCollection { get; } = new ViewCollection();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
         public object DataSource
         {

@@ -43,15 +43,10 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
     }
 
-    public class EditorButtonCollection : List<EditorButton>
-    {
-        public new void AddRange(EditorButton[] buttons) { base.AddRange(buttons); }
-    }
-
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public RepositoryItemButtonEdit(Control owner) : base(owner) { }
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public string NullText { get; set; } = "";
         public TextEditStyles TextEditStyle { get; set; }
@@ -98,7 +93,7 @@ namespace DevExpress.XtraEditors.Repository
         private readonly Action changed;
         internal RadioGroupItemCollection(Action changed) { this.changed = changed; }
         public new void Add(RadioGroupItem item) { base.Add(item); changed(); }
-        public new void AddRange(RadioGroupItem[] items) { base.AddRange(items); changed(); }
+        public void AddRange(RadioGroupItem[] items) { base.AddRange(items); changed(); }
         public new void Clear() { base.Clear(); changed(); }
     }
 
