@@ -52,7 +52,8 @@ namespace HL_FristAidPlatform_Print
                 var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
                 var paper = new Rectangle(0, 0, 827, 1169);
                 var margins = new Rectangle(60, 60, 707, 1049);
-                var args = new PrintPageEventArgs(null, margins, paper, new PageSettings());
+                var settings = new PageSettings();
+                PrintPageEventArgs args;
                 document.Reset();
                 do
                 {
@@ -60,7 +61,7 @@ namespace HL_FristAidPlatform_Print
                     using (Graphics graphics = Graphics.FromImage(page))
                     {
                         graphics.Clear(Color.White);
-                        args = new PrintPageEventArgs(graphics, margins, paper, args.PageSettings);
+                        args = new PrintPageEventArgs(graphics, margins, paper, settings);
                         document.DrawPage(args);
                     }
                     pages.Controls.Add(new PictureBox { Image = page, Size = page.Size, Margin = new Padding(20) });

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -20,6 +18,10 @@ namespace ZenteTor.Tests
             Ui.Find<TextEdit>(list, "txt_name").Text = name;
             Ui.Click(list, "simpleButton1");
         }
+
+        /// <summary>The pager's labels and buttons.</summary>
+        private static IEnumerable<Control> Pager(Form list) =>
+            Ui.Find<UserControlForPage>(list, "userControlForPage").Controls[0].Controls.Cast<Control>();
 
         private static void OnList(Action<Form_PainList> steps) => Ui.Run(() =>
         {
@@ -68,12 +70,11 @@ namespace ZenteTor.Tests
             OnList(list =>
             {
                 Query(list, name);
-                var pager = Ui.Find<UserControlForPage>(list, "userControlForPage");
                 Assert.Equal(20, Ui.RowCount(list));
-                Assert.Contains(pager.Controls[0].Controls.Cast<Control>(), c => c.Text == "第 1 / 2 页，共 21 条");
-                pager.Controls[0].Controls.Cast<Control>().OfType<Button>().Single(b => b.Text == "下一页").PerformClick();
+                Assert.Contains(Pager(list), c => c.Text == "第 1 / 2 页，共 21 条");
+                Pager(list).OfType<Button>().Single(b => b.Text == "下一页").PerformClick();
                 Assert.Equal(1, Ui.RowCount(list));
-                Assert.Contains(pager.Controls[0].Controls.Cast<Control>(), c => c.Text == "第 2 / 2 页，共 21 条");
+                Assert.Contains(Pager(list), c => c.Text == "第 2 / 2 页，共 21 条");
             });
         }
 
@@ -195,25 +196,20 @@ namespace ZenteTor.Tests
         public void UnreachableServiceLeavesTheListEmptyAndLogsIt()
         {
             Cases.Add(Cases.Unique("断开"));
-            string ini = PublicClass.SystemProfileConfigFile, settings = File.ReadAllText(ini);
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
             long logged = File.Exists(log) ? new FileInfo(log).Length : 0;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             try
             {
-                File.WriteAllText(ini, System.Text.RegularExpressions.Regex.Replace(settings, "Address=.*", $"Address=http://127.0.0.1:{closedPort}/"));
+                Ui.PointServiceAt(Ui.FreePort());
                 OnList(list =>
                 {
                     Assert.Equal(0, Ui.RowCount(list));
-                    Assert.Contains(Ui.Find<UserControlForPage>(list, "userControlForPage").Controls[0].Controls.Cast<Control>(), c => c.Text == "第 1 / 1 页，共 0 条");
+                    Assert.Contains(Pager(list), c => c.Text == "第 1 / 1 页，共 0 条");
                 });
                 byte[] written = File.ReadAllBytes(log);
                 Assert.Contains("api/service/ChestPainUnit/GetChestPainUnitList", System.Text.Encoding.UTF8.GetString(written, (int)logged, written.Length - (int)logged));
             }
-            finally { File.WriteAllText(ini, settings); }
+            finally { Ui.PointServiceAt(Ui.ServicePort); }
         }
     }
 }

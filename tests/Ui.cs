@@ -31,15 +31,9 @@ namespace ZenteTor.Tests
 
         static Ui()
         {
-            int port;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            new DataService(Path.Combine(dir, "seed.json")).Start(port);
-            string ini = PublicClass.SystemProfileConfigFile;
-            File.WriteAllText(ini, Regex.Replace(File.ReadAllText(ini), @"Address=.*", $"Address=http://127.0.0.1:{port}/"));
+            ServicePort = FreePort();
+            new DataService(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json")).Start(ServicePort);
+            PointServiceAt(ServicePort);
             typeof(Form_PainList).Assembly.GetType("ZenteTor.Program").GetMethod("SignIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 
             var ready = new ManualResetEventSlim();
@@ -60,6 +54,26 @@ namespace ZenteTor.Tests
             thread.Start();
             ready.Wait();
             marshal = created;
+        }
+
+        /// <summary>The loopback port the data service stand-in listens on.</summary>
+        public static readonly int ServicePort;
+
+        /// <summary>A loopback port nothing listens on.</summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        /// <summary>Points the program's settings at the data service on a loopback port.</summary>
+        public static void PointServiceAt(int port)
+        {
+            string ini = PublicClass.SystemProfileConfigFile;
+            File.WriteAllText(ini, Regex.Replace(File.ReadAllText(ini), @"Address=.*", $"Address=http://127.0.0.1:{port}/"));
         }
 
         /// <summary>Starts the data service stand-in and signs in, once.</summary>

@@ -176,6 +176,14 @@ namespace DataServiceStandIn
 
         private JObject Patient(string guid) => Rows("T_Service_Patient").FirstOrDefault(r => Same(r["GUID"], guid));
 
+        /// <summary>The three parts stored with each case.</summary>
+        private static readonly string[] Parts = new[] { "T_Service_ChestPain_FirstAIDInfo", "T_Service_ChestPain_TreatmentInfo", "T_Service_ChestPain_OutComeInfo" };
+
+        private JObject LivePatient(string guid) => Live("T_Service_Patient").FirstOrDefault(r => Same(r["GUID"], guid));
+
+        /// <summary>The stored part (first aid, treatment, outcome) of a case.</summary>
+        private JObject PartOf(string table, string guid) => Rows(table).FirstOrDefault(r => Same(r["PatientGuid"], guid));
+
         private static JObject Part(JObject unit, string name) =>
             unit.Properties().FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase))?.Value as JObject;
 
@@ -187,11 +195,11 @@ namespace DataServiceStandIn
             JObject stored = Patient(guid);
             if (stored == null) Insert("T_Service_Patient", patient);
             else Merge(stored, patient);
-            foreach (string table in new[] { "T_Service_ChestPain_FirstAIDInfo", "T_Service_ChestPain_TreatmentInfo", "T_Service_ChestPain_OutComeInfo" })
+            foreach (string table in Parts)
             {
                 JObject part = Part(unit, table) ?? new JObject();
                 part["PatientGuid"] = guid;
-                JObject old = Rows(table).FirstOrDefault(r => Same(r["PatientGuid"], guid));
+                JObject old = PartOf(table, guid);
                 if (old != null) { part["ID"] = old["ID"]; part["GUID"] = old["GUID"]; part["DeleteFlag"] = old["DeleteFlag"]; Rows(table).Remove(old); Rows(table).Add(part); }
                 else Insert(table, part);
             }
@@ -199,12 +207,12 @@ namespace DataServiceStandIn
 
         private JObject ChestPainUnit(string guid)
         {
-            JObject patient = Live("T_Service_Patient").FirstOrDefault(r => Same(r["GUID"], guid));
+            JObject patient = LivePatient(guid);
             if (patient == null) return Answer(null);
             var unit = new JObject { ["t_Service_Patient"] = Row("T_Service_Patient", patient) };
-            foreach (string table in new[] { "T_Service_ChestPain_FirstAIDInfo", "T_Service_ChestPain_TreatmentInfo", "T_Service_ChestPain_OutComeInfo" })
+            foreach (string table in Parts)
             {
-                JObject part = Rows(table).FirstOrDefault(r => Same(r["PatientGuid"], guid));
+                JObject part = PartOf(table, guid);
                 unit["t" + table.Substring(1)] = part == null ? null : Row(table, part);
             }
             return Answer(unit);
@@ -212,7 +220,7 @@ namespace DataServiceStandIn
 
         private JObject PatientWithHospital(string guid)
         {
-            JObject patient = Live("T_Service_Patient").FirstOrDefault(r => Same(r["GUID"], guid));
+            JObject patient = LivePatient(guid);
             if (patient == null) return Answer(new JArray());
             JObject row = Row("T_Service_Patient", patient);
             row["HospitalName"] = Rows("T_Base_Hospital").FirstOrDefault(h => Same(h["GUID"], (string)patient["HospitalGuid"]))?["HospitalName"];
@@ -230,8 +238,8 @@ namespace DataServiceStandIn
             foreach (JObject patient in Live("T_Service_Patient").Where(p => Same(p["HospitalGuid"], query["hospitalGuid"])))
             {
                 string guid = (string)patient["GUID"];
-                JObject firstAid = Rows("T_Service_ChestPain_FirstAIDInfo").FirstOrDefault(r => Same(r["PatientGuid"], guid)) ?? new JObject();
-                JObject treatment = Rows("T_Service_ChestPain_TreatmentInfo").FirstOrDefault(r => Same(r["PatientGuid"], guid)) ?? new JObject();
+                JObject firstAid = PartOf("T_Service_ChestPain_FirstAIDInfo", guid) ?? new JObject();
+                JObject treatment = PartOf("T_Service_ChestPain_TreatmentInfo", guid) ?? new JObject();
                 string way = (string)firstAid["CW_Coming_Way_Code"];
                 var row = new JObject
                 {
