@@ -47,7 +47,10 @@ namespace HL_FristAidPlatform_Public
             catch (IOException) { }
         }
 
-        /// <summary>Fills a lookup from a table; with addFirst a row of value -1 and the given text leads the list.</summary>
+        /// <summary>
+        /// Fills a lookup from a table; with addFirst a row of value -1 and the given text leads the list.
+        /// A value that the new list doesn't hold gives way to its first entry.
+        /// </summary>
         public static void SetLookUpList(LookUpEdit lookUp, DataTable table, string valueMember, string displayMember, bool addFirst, string firstText)
         {
             DataTable list = table.Copy();
@@ -63,6 +66,9 @@ namespace HL_FristAidPlatform_Public
             lookUp.Properties.ValueMember = valueMember;
             lookUp.Properties.DisplayMember = displayMember;
             lookUp.Properties.DataSource = list;
+            string value = ToString(lookUp.EditValue, "");
+            if (value != "" && list.Rows.Count > 0 && !list.Rows.Cast<DataRow>().Any(row => ToString(row[valueMember], "") == value))
+                lookUp.EditValue = list.Rows[0][valueMember];
         }
 
         public static void BindRadioGroupData(RadioGroup radioGroup, DataTable table, string textMember, string valueMember)

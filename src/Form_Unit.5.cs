@@ -665,7 +665,7 @@ namespace ZenteTor
 
         private void comboBox_Ddimer_Unit_EditValueChanged(object sender, EventArgs e)
         {
-
+            txt_Ddimer_Value_EditValueChanged(sender, e);
         }
 
         private void txt_BNP_Value_EditValueChanged(object sender, EventArgs e)

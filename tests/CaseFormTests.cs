@@ -65,7 +65,7 @@ namespace ZenteTor.Tests
 
         /// <summary>
         /// J10: a troponin value above the configured limit ("value,unit") turns red and sets 阳性,
-        /// one at or under it 阴性; values in another unit are converted first.
+        /// one at or under it 阴性; values in another unit are converted first. A new D-dimer unit re-checks its value.
         /// </summary>
         [Fact]
         public void TroponinIsComparedWithTheLimitAcrossUnits()
@@ -86,6 +86,13 @@ namespace ZenteTor.Tests
                     new[] { Check("ng/ml", "0.05"), Check("ng/ml", "0.04"), Check("ng/l", "40"), Check("pg/ml", "41"), Check("mg/l", "0.0001") });
                 Ui.Find<RadioGroup>(form, "radioGroup_CTNT").EditValue = "1";
                 Assert.Equal(new[] { "黑阴性", "红阳性" }, new[] { Check("ug/l", "0.1"), Check("ng/l", "101") });
+                var ddimer = Ui.Find<TextEdit>(form, "txt_Ddimer_Value");
+                var ddimerUnit = Ui.Find<ComboBoxEdit>(form, "comboBox_Ddimer_Unit");
+                ddimerUnit.Text = "ug/L";
+                ddimer.Text = "0.3";
+                Assert.Equal(Color.Black, ddimer.ForeColor);
+                ddimerUnit.Text = "mg/L";
+                Assert.Equal(Color.Red, ddimer.ForeColor);
             });
         }
 

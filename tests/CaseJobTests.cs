@@ -104,7 +104,10 @@ namespace ZenteTor.Tests
             Assert.Equal(new[] { "0.05" }, rounds.Rows.Cast<DataRow>().Select(r => r["Value"].ToString()));
         }
 
-        /// <summary>J9: the address lookups start at the configured province, city and county, and each choice reloads the next list.</summary>
+        /// <summary>
+        /// J9: the address lookups start at the configured province, city and county; a new province
+        /// moves the city to its first one, whose counties follow, with the county after a reload (Config116) where the city holds it.
+        /// </summary>
         [Fact]
         public void AddressLookupsFollowTheChosenProvinceAndCity()
         {
@@ -116,9 +119,12 @@ namespace ZenteTor.Tests
                 Assert.Equal(new[] { "广东省", "广州市", "天河区" }, new[] { province.Text, city.Text, county.Text });
                 Assert.Equal(new object[] { "广州市", "深圳市" }, city.Items.Cast<object>());
                 province.Text = "湖南省";
-                Assert.Equal(new object[] { "长沙市" }, city.Items.Cast<object>());
-                city.Text = "长沙市";
+                Assert.Equal(new object[] { "长沙市", "" }, new object[] { city.Text, county.Text });
                 Assert.Equal(new object[] { "岳麓区" }, county.Items.Cast<object>());
+                province.Text = "广东省";
+                Assert.Equal(new[] { "广州市", "天河区" }, new[] { city.Text, county.Text });
+                city.Text = "深圳市";
+                Assert.Equal(new object[] { "福田区", "南山区" }, county.Items.Cast<object>());
             });
         }
 

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -256,6 +257,12 @@ namespace DevExpress.XtraEditors
             int rows = (count + columns - 1) / Math.Max(columns, 1);
             int cellWidth = (Width - Properties.Padding.Horizontal) / Math.Max(columns, 1);
             int cellHeight = Math.Max(Height / Math.Max(rows, 1), 1);
+            // Flow items keep their natural widths where they fit; otherwise they close up and the
+            // widest are cut to one common width, so every button and the start of its text show.
+            int[] widths = Properties.Items.Select(item => TextRenderer.MeasureText(item.Description, Font).Width + 20).ToArray();
+            int gap = widths.Sum() + 4 * (count - 1) <= Width - Properties.Padding.Horizontal ? 4 : 0;
+            int room = Width - Properties.Padding.Horizontal - gap * Math.Max(count - 1, 0), cap = widths.DefaultIfEmpty(0).Max();
+            while (cap > 20 && widths.Sum(w => Math.Min(w, cap)) > room) cap--;
             for (int i = 0; i < count; i++)
             {
                 int index = i;
@@ -263,8 +270,8 @@ namespace DevExpress.XtraEditors
                 Controls.Add(button);
                 if (Properties.ItemsLayout == RadioGroupItemsLayout.Flow)
                 {
-                    button.Bounds = new Rectangle(x, 0, TextRenderer.MeasureText(button.Text, Font).Width + 20, Height);
-                    x += button.Width + 4;
+                    button.Bounds = new Rectangle(x, 0, Math.Min(widths[i], cap), Height);
+                    x += button.Width + gap;
                 }
                 else button.Bounds = new Rectangle(Properties.Padding.Left + i % columns * cellWidth, i / columns * cellHeight, cellWidth, cellHeight);
                 button.Checked = i == selectedIndex;
