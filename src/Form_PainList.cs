@@ -159,18 +159,19 @@ namespace ZenteTor
         #endregion
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            // The query is rerun on the current page, not page 1. If the new filters return fewer
-            // pages, the requested page can be past the end.
+            // New filters start again at page 1, since the current page may be past their end.
+            curPage = 1;
             GetList(curPage);
         }
 
         /// <summary>
-        /// Sets both ends of the date filter to the current moment and requeries.
+        /// Sets both ends of the date filter to the current moment and requeries from page 1.
         /// </summary>
         private void simpleButton_ToDay_Click(object sender, EventArgs e)
         {
             timeControl1.TimeValue = DateTime.Now.ToString();
             timeControl2.TimeValue = DateTime.Now.ToString();
+            curPage = 1;
             GetList(curPage);
         }
 
@@ -183,6 +184,7 @@ namespace ZenteTor
         {
             timeControl1.TimeValue = DateTime.Now.AddDays(Convert.ToDouble(0 - Convert.ToInt16(DateTime.Now.DayOfWeek))).ToShortDateString();
             timeControl2.TimeValue = DateTime.Now.AddDays(Convert.ToDouble(6 - Convert.ToInt16(DateTime.Now.DayOfWeek))).ToShortDateString();
+            curPage = 1;
             GetList(curPage);
         }
 
@@ -195,10 +197,10 @@ namespace ZenteTor
             // Subtracting (Day − 1) days gives the 1st. For example, 17 May minus 16 days is 1
             // May, with the time of day kept.
             timeControl1.TimeValue = dt.AddDays(Convert.ToDouble(1 - dt.Day)).ToString();
-            // Adding a month and then subtracting the original day gives the last day of this
-            // month. For example, 17 May becomes 17 June, then 31 May. On 31 January, AddMonths
-            // gives 28 or 29 February, and minus 31 gives 28 or 29 January, not 31 January.
-            timeControl2.TimeValue = dt.AddMonths(1).AddDays(Convert.ToDouble(-dt.Day)).ToString();
+            // The 1st of next month minus one day is the last day of this month. For example, 31
+            // January becomes 1 January, then 1 February, then 31 January.
+            timeControl2.TimeValue = dt.AddDays(Convert.ToDouble(1 - dt.Day)).AddMonths(1).AddDays(-1).ToString();
+            curPage = 1;
             GetList(curPage);
         }
 
@@ -215,6 +217,7 @@ namespace ZenteTor
             lookUpEdit_HospitalMode.Text = "";
             comboBox_PreliminaryDiagnosis.Text = "全部";
             txt_name.Text = "";
+            curPage = 1;
             GetList(curPage);
         }
 
@@ -469,6 +472,7 @@ namespace ZenteTor
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "胸痛单元患者病历删除失败：\r\n" + ex);
+                System.Windows.Forms.MessageBox.Show("删除失败");
             }
         }
         //打印
@@ -479,7 +483,7 @@ namespace ZenteTor
                 if (this.gridView1.DataRowCount > 0)
                 {
                     // With rows present but none selected, GetSelectedRows() is empty. Indexing
-                    // [0] throws, and the catch block logs it.
+                    // [0] throws, and the catch block logs it and tells the user.
                     int index = gridView1.GetSelectedRows()[0];
                     //患者GUID
                     string patientGuidID = gridView1.GetRowCellValue(index, "GUID").ToString();
@@ -503,7 +507,9 @@ namespace ZenteTor
             }
             catch (Exception ex)
             {
+                loading.HideMessage();
                 PublicClass.WriteErrorLog(this.Text, "打印时间管理节点表：\r\n" + ex);
+                XtraMessageBox.Show("打印时间管理节点表失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
 
         }
@@ -529,8 +535,8 @@ namespace ZenteTor
         {
             if (!string.IsNullOrEmpty(patientGuid))
             {
-                // HideMessage is reached only on the success path. If the patient is not found, or
-                // an exception is thrown, the loading message stays on screen.
+                // The loading message is hidden before the report shows, when the patient is not
+                // found, and by the caller when an exception is thrown.
                 loading.ShowMessage("请稍后", "正在为您准备报表数据...");
                 DataTable dtPrint = new DataTable();
                 // The column names must match the fields used by the .grf report template, so
@@ -1400,7 +1406,7 @@ namespace ZenteTor
 
 
                                 //ARB/ARCEI等用药
-                                int receptor_RetardantNSTEMI = PublicClass.ToInt32(dtInfo.Rows[0]["NSTEMI_Is_Beta_Blocker"], -1);
+                                int receptor_RetardantNSTEMI = PublicClass.ToInt32(dtInfo.Rows[0]["NSTEMI_Receptor_Retardant_Using"], -1);
                                 switch (receptor_RetardantNSTEMI)
                                 {
                                     case 0:
@@ -1652,6 +1658,7 @@ namespace ZenteTor
                 }
                 else
                 {
+                    loading.HideMessage();
                     return "未获取到患者信息！";
                 }
             }

@@ -29,10 +29,13 @@ namespace ZenteTor.Tests
                 T_Service_ChestPain_OutComeInfo = new T_Service_ChestPain_OutComeInfoDTO(),
             };
             more?.Invoke(unit);
-            Assert.True(new HttpClientFactory<ChestPainUnitDTO>().VisitFactory()
-                .Post("api/service/T_Service_Patient/AddForUnit", new List<ChestPainUnitDTO> { unit }).Success);
+            Post("api/service/T_Service_Patient/AddForUnit", unit);
             return guid;
         }
+
+        /// <summary>Posts one row to a data service address, as other parts of the platform store what the case form doesn't.</summary>
+        public static void Post<T>(string address, T row) =>
+            Assert.True(new HttpClientFactory<T>().VisitFactory().Post(address, new List<T> { row }).Success);
 
         /// <summary>A name no other test uses.</summary>
         public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Print;
 using HL_FristAidPlatform_Public;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace ZenteTor.Tests
@@ -169,12 +170,20 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J6: 打印 previews the case's filled time record sheet and raises its print count; the 来院方式 box follows the stored code.</summary>
+        /// <summary>
+        /// J6: 打印 previews the case's filled time record sheet and raises its print count; the 来院方式 box
+        /// follows the stored code, and an NSTEMI case's ARB/ACEI box its own column.
+        /// </summary>
         [Fact]
         public void PrintShowsTheFilledSheetAndCountsIt()
         {
             string name = Cases.Unique("打印");
             string guid = Cases.Add(name, "4", "1");
+            string nstemi = Cases.Unique("打印");
+            string nstemiGuid = Cases.Add(nstemi, "3", "2");
+            string treatment = DBHelpClass.Get($"api/service/T_Service_ChestPain_TreatmentInfo/GetByPatientGuid?patientGuid={nstemiGuid}").Rows[0]["ID"].ToString();
+            Cases.Post("api/service/T_Service_ChestPain_TreatmentInfo/UpdateNotNullColumns",
+                new JObject { ["ID"] = treatment, ["NSTEMI_Receptor_Retardant_Using"] = 1, ["NSTEMI_Is_Beta_Blocker"] = 0 });
             OnList(list =>
             {
                 Query(list, name);
@@ -187,6 +196,10 @@ namespace ZenteTor.Tests
                 Assert.Contains("初步诊断：■STEMI □NSTEMI □UA □主动脉夹层 □肺动脉栓塞 □非ACS心源性胸痛 □其它非心源性胸痛 □待查", lines);
                 Ui.Expect<PrintByGridpp.ReportPreview>(preview => preview.Close());
                 Ui.Click(list, "simpleButton_Print");
+                Query(list, nstemi);
+                Ui.Expect<PrintByGridpp.ReportPreview>(preview => { lines = preview.Document.Lines; preview.Close(); });
+                Ui.Click(list, "simpleButton_Print");
+                Assert.Contains(lines, l => l.EndsWith("ARB/ACEI 等用药：■是 □否"));
             });
             Assert.Equal("2", DBHelpClass.Get($"api/service/T_Service_Patient/GetModelByIdOrGuid?guid={guid}").Rows[0]["Print_CPTRS_Num"]);
         }
