@@ -137,92 +137,98 @@ namespace ZenteTor
                         // 治疗信息
                         System.Data.DataTable TreatmentInfoDataTable = HL_FristAidPlatform_Public.DBHelpClass.JsonToDataRow(ChestPainUnit_DT.Rows[0]["t_Service_ChestPain_TreatmentInfo"]?.ToString() ?? "");
 
-                        string Has_ECG_Image = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Has_ECG_Image"], "");
-                        radioGroup_Has_ECG_Image.EditValue = Has_ECG_Image;
-                        // The no-ECG reason is shown and filled only when Has_ECG_Image is "0".
-                        // Any other value hides it.
-                        if (Has_ECG_Image == "0")
+                        // A case stored with no treatment section binds none of its fields; the sections
+                        // after it are still bound.
+                        string CP_Diagnosis_Code = "";
+                        if (TreatmentInfoDataTable.Rows.Count > 0)
                         {
-                            txt_No_ECG_Image_Reason.Text = TreatmentInfoDataTable.Rows[0]["No_ECG_Image_Reason"].ToString();
-                            txt_No_ECG_Image_Reason.Visible = true;
-                        }
-                        else
-                        {
-                            txt_No_ECG_Image_Reason.Visible = false;
-                        }
-                        string Is_CTNT = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CTNT"], "");
-                        radioGroup_Is_CTNT.EditValue = Is_CTNT;
-                        string Is_CR = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CR"], "");
-                        radioGroup_Is_CR.EditValue = Is_CR;
-                        // Each lab value is filled only when its flag is "1". Otherwise the value
-                        // box keeps its prior text.
-                        if (Is_CR == "1")
-                        {
-                            txt_CR_Value.Text = TreatmentInfoDataTable.Rows[0]["CR_Value"].ToString();
-                        }
-                        string Is_Ddimer = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_Ddimer"], "");
-                        radioGroup_Is_Ddimer.EditValue = Is_Ddimer;
-                        if (Is_Ddimer == "1")
-                        {
-                            txt_Ddimer_Value.Text = TreatmentInfoDataTable.Rows[0]["Ddimer_Value"].ToString();
-                            // A unit of 0, or one that cannot be parsed, falls back to the
-                            // configured DdimerUnit. If that is also missing, index 0 is used.
-                            int Ddimer_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["Ddimer_Unit"], 0);
-                            if (Ddimer_Unit == 0)
+                            string Has_ECG_Image = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Has_ECG_Image"], "");
+                            radioGroup_Has_ECG_Image.EditValue = Has_ECG_Image;
+                            // The no-ECG reason is shown and filled only when Has_ECG_Image is "0".
+                            // Any other value hides it.
+                            if (Has_ECG_Image == "0")
                             {
-                                Ddimer_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "DdimerUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                txt_No_ECG_Image_Reason.Text = TreatmentInfoDataTable.Rows[0]["No_ECG_Image_Reason"].ToString();
+                                txt_No_ECG_Image_Reason.Visible = true;
                             }
-                            comboBox_Ddimer_Unit.SelectedIndex = Ddimer_Unit;
-                        }
-                        string Is_BNP = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_BNP"], "");
-                        radioGroup_Is_BNP.EditValue = Is_BNP;
-                        if (Is_BNP == "1")
-                        {
-                            txt_BNP_Value.Text = TreatmentInfoDataTable.Rows[0]["BNP_Value"].ToString();
-                        }
-                        string Is_NTproBNP = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_NTproBNP"], "");
-                        radioGroup_Is_NTproBNP.EditValue = Is_NTproBNP;
-                        if (Is_NTproBNP == "1")
-                        {
-                            txt_NTproBNP_Value.Text = TreatmentInfoDataTable.Rows[0]["NTproBNP_Value"].ToString();
-                        }
-                        string Is_MYO = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_MYO"], "");
-                        radioGroup_Is_MYO.EditValue = Is_MYO;
-                        if (Is_MYO == "1")
-                        {
-                            txt_MYO_Value.Text = TreatmentInfoDataTable.Rows[0]["MYO_Value"].ToString();
-                            // The MYO unit uses the same fallback as D-dimer: the stored unit,
-                            // then the MYOUnit config value, then index 0.
-                            int MYO_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["MYO_Unit"], 0);
-                            if (MYO_Unit == 0)
+                            else
                             {
-                                MYO_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "MYOUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                txt_No_ECG_Image_Reason.Visible = false;
                             }
-                            comboBox_MYO_Unit.SelectedIndex = MYO_Unit;
-                        }
-                        string Is_CKMB = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CKMB"], "");
-                        radioGroup_Is_CKMB.EditValue = Is_CKMB;
-                        if (Is_CKMB == "1")
-                        {
-                            txt_CKMB_Value.Text = TreatmentInfoDataTable.Rows[0]["CKMB_Value"].ToString();
-                            // The CKMB unit uses the same fallback: the stored unit, then the
-                            // CKMBUnit config value, then index 0.
-                            int CKMB_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["CKMB_Unit"], 0);
-                            if (CKMB_Unit == 0)
+                            string Is_CTNT = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CTNT"], "");
+                            radioGroup_Is_CTNT.EditValue = Is_CTNT;
+                            string Is_CR = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CR"], "");
+                            radioGroup_Is_CR.EditValue = Is_CR;
+                            // Each lab value is filled only when its flag is "1". Otherwise the value
+                            // box keeps its prior text.
+                            if (Is_CR == "1")
                             {
-                                CKMB_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "CKMBUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                txt_CR_Value.Text = TreatmentInfoDataTable.Rows[0]["CR_Value"].ToString();
                             }
-                            comboBox_CKMB_Unit.SelectedIndex = CKMB_Unit;
-                        }
+                            string Is_Ddimer = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_Ddimer"], "");
+                            radioGroup_Is_Ddimer.EditValue = Is_Ddimer;
+                            if (Is_Ddimer == "1")
+                            {
+                                txt_Ddimer_Value.Text = TreatmentInfoDataTable.Rows[0]["Ddimer_Value"].ToString();
+                                // A unit of 0, or one that cannot be parsed, falls back to the
+                                // configured DdimerUnit. If that is also missing, index 0 is used.
+                                int Ddimer_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["Ddimer_Unit"], 0);
+                                if (Ddimer_Unit == 0)
+                                {
+                                    Ddimer_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "DdimerUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                }
+                                comboBox_Ddimer_Unit.SelectedIndex = Ddimer_Unit;
+                            }
+                            string Is_BNP = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_BNP"], "");
+                            radioGroup_Is_BNP.EditValue = Is_BNP;
+                            if (Is_BNP == "1")
+                            {
+                                txt_BNP_Value.Text = TreatmentInfoDataTable.Rows[0]["BNP_Value"].ToString();
+                            }
+                            string Is_NTproBNP = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_NTproBNP"], "");
+                            radioGroup_Is_NTproBNP.EditValue = Is_NTproBNP;
+                            if (Is_NTproBNP == "1")
+                            {
+                                txt_NTproBNP_Value.Text = TreatmentInfoDataTable.Rows[0]["NTproBNP_Value"].ToString();
+                            }
+                            string Is_MYO = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_MYO"], "");
+                            radioGroup_Is_MYO.EditValue = Is_MYO;
+                            if (Is_MYO == "1")
+                            {
+                                txt_MYO_Value.Text = TreatmentInfoDataTable.Rows[0]["MYO_Value"].ToString();
+                                // The MYO unit uses the same fallback as D-dimer: the stored unit,
+                                // then the MYOUnit config value, then index 0.
+                                int MYO_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["MYO_Unit"], 0);
+                                if (MYO_Unit == 0)
+                                {
+                                    MYO_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "MYOUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                }
+                                comboBox_MYO_Unit.SelectedIndex = MYO_Unit;
+                            }
+                            string Is_CKMB = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["Is_CKMB"], "");
+                            radioGroup_Is_CKMB.EditValue = Is_CKMB;
+                            if (Is_CKMB == "1")
+                            {
+                                txt_CKMB_Value.Text = TreatmentInfoDataTable.Rows[0]["CKMB_Value"].ToString();
+                                // The CKMB unit uses the same fallback: the stored unit, then the
+                                // CKMBUnit config value, then index 0.
+                                int CKMB_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(TreatmentInfoDataTable.Rows[0]["CKMB_Unit"], 0);
+                                if (CKMB_Unit == 0)
+                                {
+                                    CKMB_Unit = HL_FristAidPlatform_Public.PublicClass.ToInt32(HL_FristAidPlatform_Public.IniFiles.Read("胸痛诊疗", "CKMBUnit", HL_FristAidPlatform_Public.PublicClass.SystemProfileConfigFile, ""), 0);
+                                }
+                                comboBox_CKMB_Unit.SelectedIndex = CKMB_Unit;
+                            }
 
-                        string CP_Diagnosis_Code = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["CP_Diagnosis_Code"], "");
-                        radioGroup_CP_Diagnosis_Code.EditValue = CP_Diagnosis_Code;
+                            CP_Diagnosis_Code = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["CP_Diagnosis_Code"], "");
+                            radioGroup_CP_Diagnosis_Code.EditValue = CP_Diagnosis_Code;
+                        }
 
                         // Screening and the thrombolysis fields come from the first-aid section,
                         // not the treatment section, even though they are bound after the
-                        // treatment fields. That section is the one tested for rows at line 51;
-                        // this read is outside that test.
-                        string Screening = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPain_FirstAIDInfoDataTable.Rows[0]["Screening"], "");
+                        // treatment fields. That section is tested for rows further up, outside
+                        // this read, so the read tests for its row again.
+                        string Screening = ChestPain_FirstAIDInfoDataTable.Rows.Count > 0 ? HL_FristAidPlatform_Public.PublicClass.ToString(ChestPain_FirstAIDInfoDataTable.Rows[0]["Screening"], "") : "";
                         radioGroup_Screening.EditValue = Screening;
                         // Screening "1" shows the thrombolysis details, and only when
                         // Is_Thrombolysis is also "1". Screening "2" instead reveals the
@@ -553,18 +559,23 @@ namespace ZenteTor
                         }
                         // The strategy is always read from the NSTEMI_Strategy column, whatever
                         // the diagnosis code is.
-                        radioGroup_Strategy.EditValue = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["NSTEMI_Strategy"], "");
+                        if (TreatmentInfoDataTable.Rows.Count > 0)
+                            radioGroup_Strategy.EditValue = HL_FristAidPlatform_Public.PublicClass.ToString(TreatmentInfoDataTable.Rows[0]["NSTEMI_Strategy"], "");
 
 
                         System.Data.DataTable ChestPainUnit_OutComeInfo_DT = HL_FristAidPlatform_Public.DBHelpClass.JsonToDataRow(ChestPainUnit_DT.Rows[0]["t_Service_ChestPain_OutComeInfo"]?.ToString() ?? "");
-                        // The outcome section has its own CP_Diagnosis_Code, which is bound to a
-                        // separate radio group from the treatment diagnosis set at line 182.
-                        string CP_Diagnosis_Code1 = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPainUnit_OutComeInfo_DT.Rows[0]["CP_Diagnosis_Code"], "");
-                        radioGroup1.EditValue = CP_Diagnosis_Code1;
+                        // A case with no outcome section yet (not discharged) leaves these controls as they are.
+                        if (ChestPainUnit_OutComeInfo_DT.Rows.Count > 0)
+                        {
+                            // The outcome section has its own CP_Diagnosis_Code, which is bound to a
+                            // separate radio group from the treatment diagnosis set at line 182.
+                            string CP_Diagnosis_Code1 = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPainUnit_OutComeInfo_DT.Rows[0]["CP_Diagnosis_Code"], "");
+                            radioGroup1.EditValue = CP_Diagnosis_Code1;
 
-                        string OutCome_Code = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPainUnit_OutComeInfo_DT.Rows[0]["OutCome_Code"], "");
-                        radioGroup_OutCome_Code.EditValue = OutCome_Code;
-                        time_Hand_Time.TimeValue = ChestPainUnit_OutComeInfo_DT.Rows[0]["Hand_Time"]?.ToString() ?? "";
+                            string OutCome_Code = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPainUnit_OutComeInfo_DT.Rows[0]["OutCome_Code"], "");
+                            radioGroup_OutCome_Code.EditValue = OutCome_Code;
+                            time_Hand_Time.TimeValue = ChestPainUnit_OutComeInfo_DT.Rows[0]["Hand_Time"]?.ToString() ?? "";
+                        }
                     }
                 }
             }

@@ -18,8 +18,7 @@ namespace ZenteTor
         private void simpleButton_Save_Click(object sender, EventArgs e)
         {
             // Builds the whole record from the form controls and posts it to the server. Any
-            // exception is only written to the error log, so the user sees no message when saving
-            // fails that way.
+            // exception is written to the error log and shown as a failed save.
             try
             {
                 #region 业务验证
@@ -40,8 +39,8 @@ namespace ZenteTor
                     return;
                 }
                 // This check only tests for an empty box. Text that is not a number still reaches
-                // int.Parse further down, which throws, and the outer catch then only logs the
-                // error.
+                // int.Parse further down, which throws, and the outer catch then logs the error and
+                // shows the save as failed.
                 if(string.IsNullOrEmpty(this.txt_Age.Text))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("患者年龄不能为空");
@@ -231,9 +230,7 @@ namespace ZenteTor
                         firstAIDInfoDTO.Start_Agree_time = string.IsNullOrEmpty(time_Throm_Start_Agree_Time.TimeValue.ToString()) ? "" : Convert.ToDateTime(time_Throm_Start_Agree_Time.TimeValue).ToString("yyyy-MM-dd HH:mm");
                         firstAIDInfoDTO.Sign_Agree_Time = string.IsNullOrEmpty(time_Throm_Sign_Agree_Time.TimeValue.ToString()) ? "" : Convert.ToDateTime(time_Throm_Sign_Agree_Time.TimeValue).ToString("yyyy-MM-dd HH:mm");
                         firstAIDInfoDTO.Throm_Start_Time = string.IsNullOrEmpty(time_Throm_Start_Time_DT.TimeValue.ToString()) ? "" : Convert.ToDateTime(time_Throm_Start_Time_DT.TimeValue).ToString("yyyy-MM-dd HH:mm");
-                        // Unlike the other times, the end time uses the default ToString format,
-                        // so its text follows the current culture rather than "yyyy-MM-dd HH:mm".
-                        firstAIDInfoDTO.Throm_End_Time = string.IsNullOrEmpty(time_Throm_END_Time_DT.TimeValue.ToString()) ? "" : Convert.ToDateTime(time_Throm_END_Time_DT.TimeValue).ToString();
+                        firstAIDInfoDTO.Throm_End_Time = string.IsNullOrEmpty(time_Throm_END_Time_DT.TimeValue.ToString()) ? "" : Convert.ToDateTime(time_Throm_END_Time_DT.TimeValue).ToString("yyyy-MM-dd HH:mm");
                         firstAIDInfoDTO.Throm_Drug_Type = PublicClass.ToString(this.radioGroup_Throm_Drug_Type.EditValue, "");
                         firstAIDInfoDTO.Throm_Drug_Code = PublicClass.ToString(this.radioGroup_Throm_Drug_Code.EditValue, "");
                         firstAIDInfoDTO.Is_Repatency = PublicClass.ToString(this.radioGroup_Is_Repatency.EditValue, "");
@@ -699,8 +696,8 @@ namespace ZenteTor
                     MessageBox.Show("保存成功");
 
                     // Only when flag is 1 is the form closed and the owner's list refreshed. Owner
-                    // is cast straight to Form_PainList, so any other owner, or none, throws, and
-                    // the catch only logs it.
+                    // is cast straight to Form_PainList, so any other owner, or none, throws into
+                    // the catch.
                     if(flag == 1)
                     {
                         //窗口关闭
@@ -719,6 +716,7 @@ namespace ZenteTor
             catch(Exception ex)
             {
                 PublicClass.WriteErrorLog(ex.Message, "");
+                MessageBox.Show($"保存失败{ex.Message}");
             }
         }
     }

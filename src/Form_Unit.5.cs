@@ -415,6 +415,7 @@ namespace ZenteTor
 
                             Form_ImageShow imageShow = new Form_ImageShow(imgArray);
                             imageShow.ShowDialog();
+                            imageShow.Dispose();
                         }
                         else
                         {

@@ -426,8 +426,8 @@ namespace ZenteTor
         }
 
         /// <summary>
-        /// This is the same check as CTNTCheck, applied to the third set of controls, followed by a
-        /// fixed ug/l check.
+        /// This is the same check as CTNTCheck, applied to the third set of controls, which writes
+        /// its status to comboBoxEdit5; with no marker chosen, a fixed ug/l check is made instead.
         /// </summary>
         private void CTNTCheck2()
         {
@@ -456,15 +456,12 @@ namespace ZenteTor
                             if (double.Parse(textEdit2.Text.Trim() ?? "") > double.Parse(stdValue))
                             {
                                 textEdit2.ForeColor = Color.Red;
-                                // This writes to comboBox_CTNT_Status, the same status box that
-                                // CTNTCheck sets, so whichever check ran last decides the shown
-                                // status.
-                                comboBox_CTNT_Status.SelectedIndex = 1;
+                                comboBoxEdit5.SelectedIndex = 1;
                             }
                             else
                             {
                                 textEdit2.ForeColor = Color.Black;
-                                comboBox_CTNT_Status.SelectedIndex = 2;
+                                comboBoxEdit5.SelectedIndex = 2;
                             }
                         }
                         else
@@ -475,12 +472,12 @@ namespace ZenteTor
                                 if (double.Parse(curUnitvalue) > double.Parse(stdValue))
                                 {
                                     textEdit2.ForeColor = Color.Red;
-                                    comboBox_CTNT_Status.SelectedIndex = 1;
+                                    comboBoxEdit5.SelectedIndex = 1;
                                 }
                                 else
                                 {
                                     textEdit2.ForeColor = Color.Black;
-                                    comboBox_CTNT_Status.SelectedIndex = 2;
+                                    comboBoxEdit5.SelectedIndex = 2;
                                 }
                             }
                         }
@@ -491,12 +488,10 @@ namespace ZenteTor
                     textEdit2.ForeColor = Color.Black;
                 }
             }
-
-            // This block runs after the threshold check above, so it sets the final text colour of
-            // textEdit2. Only the exact lowercase text "ug/l" takes the 0.1 path, because the unit
-            // text is not lowercased here. Any other operator or unit resets the colour to black,
-            // even when the check above turned it red.
-            if ((comboBoxEdit4.Text == "<" || comboBoxEdit4.Text == "=" || comboBoxEdit4.Text == "≤") && comboBoxEdit6.Text == "ug/l")
+            // With no marker chosen there is no configured limit, and this fixed check sets the
+            // text colour of textEdit2. Only the exact lowercase text "ug/l" takes the 0.1 path,
+            // because the unit text is not lowercased here. Any other operator or unit is black.
+            else if ((comboBoxEdit4.Text == "<" || comboBoxEdit4.Text == "=" || comboBoxEdit4.Text == "≤") && comboBoxEdit6.Text == "ug/l")
             {
                 if (!string.IsNullOrEmpty(textEdit2.Text.Trim() ?? ""))
                 {

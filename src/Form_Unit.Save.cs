@@ -369,6 +369,15 @@ namespace ZenteTor
             {
                 if (XtraMessageBox.Show("确定要删除当前心电图？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    // A panel that was opened but never saved has no ID in its Tag. In that case
+                    // it is just hidden, and no request is sent.
+                    if (string.IsNullOrEmpty(timeControl6.Tag?.ToString()))
+                    {
+                        panelControl5.Visible = false;
+                        simpleButton_ECG.Visible = true;
+                        isECG = 0;
+                        return;
+                    }
 
                     List<T_Service_ChestPain_ECGDTO> list_Today = new List<T_Service_ChestPain_ECGDTO>();
                     T_Service_ChestPain_ECGDTO zt_Today = new T_Service_ChestPain_ECGDTO();
@@ -392,6 +401,7 @@ namespace ZenteTor
                         XtraMessageBox.Show("删除心电图成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         panelControl5.Visible = false;
                         simpleButton_ECG.Visible = true;
+                        isECG = 0;
                     }
                     else
                     {
@@ -410,6 +420,14 @@ namespace ZenteTor
             {
                 if (XtraMessageBox.Show("确定要删除当前心电图？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    if (string.IsNullOrEmpty(timeControl8.Tag?.ToString()))
+                    {
+                        panelControl6.Visible = false;
+                        simpleButton_AddECG.Visible = true;
+                        simpleButton_RemoveECG.Visible = true;
+                        isECG = 1;
+                        return;
+                    }
 
                     List<T_Service_ChestPain_ECGDTO> list_Today = new List<T_Service_ChestPain_ECGDTO>();
                     T_Service_ChestPain_ECGDTO zt_Today = new T_Service_ChestPain_ECGDTO();
@@ -512,18 +530,22 @@ namespace ZenteTor
                             {
                                 FristECG_FileStr = PublicClass.Jpeg2String(img);
                             }
+                            img.Dispose();
                             // number picks which cached image string is updated: 1 is the first
                             // ECG, 2 and 3 are the extra panels.
                             if (number == 1) FristECG_FileStr1 = FristECG_FileStr;
                             if (number == 2) FristECG_FileStr2 = FristECG_FileStr;
                             if (number == 3) FristECG_FileStr3 = FristECG_FileStr;
-                            // The loading message is hidden only on success or on the oversize
-                            // path. When saving returns false, no message is shown for the
-                            // failure.
+                            // The loading message is hidden on every path, and a failed save says so.
                             if (Save_FirtECG(ID, FirstECG, FristECG_FileStr, ECGTime, ECGDiagnoseTime))
                             {
                                 loading.HideMessage();
                                 XtraMessageBox.Show("上传心电图成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            }
+                            else
+                            {
+                                loading.HideMessage();
+                                XtraMessageBox.Show("上传心电图失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                         else
@@ -559,8 +581,8 @@ namespace ZenteTor
                 if (!string.IsNullOrEmpty(ID))
                 {
                     DataTable dt = DBHelpClass.GetDataRow(string.Format("api/service/T_Service_ChestPain_ECG/{0}", ID));
-                    // If an ID is given but the service returns no row, strSQL stays empty and an
-                    // empty record is posted.
+                    // If an ID is given but the service returns no row, nothing is posted and the
+                    // save fails.
                     if (dt != null && dt.Rows.Count > 0)
                     {
                         strSQL = "api/service/T_Service_ChestPain_ECG/UpdateNotNullColumns";
@@ -582,6 +604,10 @@ namespace ZenteTor
                         zt.ECGImageFiles = imageStr;
                         zt.ECGImageType = FristECG_FileType;
                         zt.FirstECG = FirstECG;
+                    }
+                    else
+                    {
+                        return false;
                     }
                 }
                 else

@@ -65,7 +65,8 @@ namespace ZenteTor.Tests
 
         /// <summary>
         /// J10: a troponin value above the configured limit ("value,unit") turns red and sets 阳性,
-        /// one at or under it 阴性; values in another unit are converted first. A new D-dimer unit re-checks its value.
+        /// one at or under it 阴性, in each round's own status; values in another unit are converted first.
+        /// A new D-dimer unit re-checks its value.
         /// </summary>
         [Fact]
         public void TroponinIsComparedWithTheLimitAcrossUnits()
@@ -84,6 +85,15 @@ namespace ZenteTor.Tests
                 }
                 Assert.Equal(new[] { "红阳性", "黑阴性", "黑阴性", "红阳性", "红阳性" },
                     new[] { Check("ng/ml", "0.05"), Check("ng/ml", "0.04"), Check("ng/l", "40"), Check("pg/ml", "41"), Check("mg/l", "0.0001") });
+                var third = Ui.Find<TextEdit>(form, "textEdit2");
+                var thirdStatus = Ui.Find<ComboBoxEdit>(form, "comboBoxEdit5");
+                Ui.Find<ComboBoxEdit>(form, "comboBoxEdit4").Text = "=";
+                Ui.Find<ComboBoxEdit>(form, "comboBoxEdit6").Text = "ng/ml";
+                Ui.Find<RadioGroup>(form, "radioGroup3").EditValue = "2";
+                third.Text = "0.04";
+                Assert.Equal(new[] { "阴性", "阳性" }, new[] { thirdStatus.Text, status.Text });
+                third.Text = "0.05";
+                Assert.Equal(new object[] { Color.Red, "阳性" }, new object[] { third.ForeColor, thirdStatus.Text });
                 Ui.Find<RadioGroup>(form, "radioGroup_CTNT").EditValue = "1";
                 Assert.Equal(new[] { "黑阴性", "红阳性" }, new[] { Check("ug/l", "0.1"), Check("ng/l", "101") });
                 var ddimer = Ui.Find<TextEdit>(form, "txt_Ddimer_Value");

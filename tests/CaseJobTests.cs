@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace ZenteTor.Tests
@@ -21,7 +22,10 @@ namespace ZenteTor.Tests
             return path;
         }
 
-        /// <summary>J7: the ECG uploads check their times and the size limit, 查看 shows the image, and a removed ECG is gone.</summary>
+        /// <summary>
+        /// J7: the ECG uploads check their times and the size limit, a failed upload says so, 查看 shows the image,
+        /// a removed ECG is gone, and an opened panel with no ECG is removed without one.
+        /// </summary>
         [Fact]
         public void EcgImagesAreUploadedShownAndRemoved()
         {
@@ -33,6 +37,14 @@ namespace ZenteTor.Tests
                 Ui.Find<TimeControl>(form, "time_ECG_Diagnose_Time").TimeValue = "2026-12-14 08:20";
                 Ui.FileToOpen = Image(1300, ImageFormat.Bmp);
                 Ui.Click(form, "btn_Upload_ECG");
+                try
+                {
+                    Ui.PointServiceAt(Ui.FreePort());
+                    Ui.FileToOpen = Image(20, ImageFormat.Png);
+                    Ui.Click(form, "btn_Upload_ECG");
+                }
+                finally { Ui.PointServiceAt(Ui.ServicePort); }
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text == "请稍后");
                 Ui.FileToOpen = Image(40, ImageFormat.Png);
                 Ui.Click(form, "btn_Upload_ECG");
                 Size shown = Size.Empty;
@@ -44,9 +56,14 @@ namespace ZenteTor.Tests
                 Ui.Find<TimeControl>(form, "timeControl5").TimeValue = "2026-12-14 09:20";
                 Ui.FileToOpen = Image(30, ImageFormat.Png);
                 Ui.Click(form, "simpleButton2");
-                Assert.Equal(new[] { "请填写心电图时间！", "选择的文件大小超出了限制，请将文件控制在5兆以内！", "上传心电图成功！", "上传心电图成功！" }, Ui.Messages);
+                Assert.Equal(new[] { "请填写心电图时间！", "选择的文件大小超出了限制，请将文件控制在5兆以内！", "上传心电图失败，请稍后重试！", "上传心电图成功！", "上传心电图成功！" }, Ui.Messages);
                 Ui.Click(form, "simpleButton_RemoveECG");
                 Assert.Equal("删除心电图成功！", Ui.Messages.Last());
+                var panel = Ui.Find<Control>(form, "panelControl5");
+                Ui.Click(form, "simpleButton_ECG");
+                bool opened = panel.Visible;
+                Ui.Click(form, "simpleButton_RemoveECG");
+                Assert.Equal(new[] { true, false }, new[] { opened, panel.Visible });
             });
             DataTable ecg = DBHelpClass.Get($"api/service/T_Service_ChestPain_ECG/GetByPatientGuid?patientGuid={guid}");
             Assert.Equal(new[] { "2026-12-14 08:10:00" }, ecg.Rows.Cast<DataRow>().Select(r => r["ECG_Time"].ToString()));
@@ -126,6 +143,28 @@ namespace ZenteTor.Tests
                 city.Text = "深圳市";
                 Assert.Equal(new object[] { "福田区", "南山区" }, county.Items.Cast<object>());
             });
+        }
+
+        /// <summary>J4: a case stored without its treatment or its first-aid section opens with the other sections filled.</summary>
+        [Fact]
+        public void CaseWithAMissingSectionOpensWithTheOthers()
+        {
+            Ui.Ready();
+            string Stored(string part, JObject row)
+            {
+                string guid = Guid.NewGuid().ToString();
+                Cases.Post("api/service/T_Service_Patient", new JObject { ["GUID"] = guid, ["HospitalGuid"] = Information.Hospital.GUID, ["Name"] = Cases.Unique("缺项"), ["Gender"] = 1, ["Age"] = 60 });
+                row["PatientGuid"] = guid;
+                Cases.Post("api/service/" + part, row);
+                Cases.Post("api/service/T_Service_ChestPain_OutComeInfo", new JObject { ["PatientGuid"] = guid, ["OutCome_Code"] = "2" });
+                return guid;
+            }
+            string noTreatment = Stored("T_Service_ChestPain_FirstAIDInfo", new JObject { ["Screening"] = "2", ["Throm_Contraindication"] = "1" });
+            string noFirstAid = Stored("T_Service_ChestPain_TreatmentInfo", new JObject { ["CP_Diagnosis_Code"] = "4", ["AD_Doctor_Name"] = "李医生" });
+            Ui.OnCase(noTreatment, 0, form => Assert.Equal(new object[] { "1", "2" },
+                new[] { "radioGroup_Throm_Contraindication", "radioGroup_OutCome_Code" }.Select(n => Ui.Find<RadioGroup>(form, n).EditValue)));
+            Ui.OnCase(noFirstAid, 0, form => Assert.Equal(new object[] { "李医生", "2" },
+                new object[] { Ui.Find<TextBox>(form, "txt_Doctor_Name").Text, Ui.Find<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue }));
         }
 
         /// <summary>J11: a loaded case shows the fields of its answers (LoadVisible), with their checks applied.</summary>

@@ -79,7 +79,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J3: 添加患者 stores the case entered in the form and the list shows it; an empty 姓名 stores nothing.</summary>
+        /// <summary>J3: 添加患者 stores the case entered in the form and the list shows it; an empty 姓名 stores nothing, a 年龄 that is no number says the save failed.</summary>
         [Fact]
         public void AddedCaseIsStoredAndListed()
         {
@@ -91,13 +91,15 @@ namespace ZenteTor.Tests
                     Ui.Click(unit, "simpleButton_Save");
                     Ui.Find<TextEdit>(unit, "textEdit_NAME").Text = name;
                     Ui.Find<RadioGroup>(unit, "radioGroup_Gender").EditValue = "2";
-                    Ui.Find<TextEdit>(unit, "txt_Age").Text = "58";
+                    Ui.Find<TextEdit>(unit, "txt_Age").Text = "五十八";
                     Ui.Find<TimeControl>(unit, "time_Attack_Time").TimeValue = "2026-12-14 07:30";
                     Ui.Find<RadioGroup>(unit, "radioGroup_CW_Coming_Way_Code").EditValue = "3";
                     Ui.Click(unit, "simpleButton_Save");
+                    Ui.Find<TextEdit>(unit, "txt_Age").Text = "58";
+                    Ui.Click(unit, "simpleButton_Save");
                 });
                 Ui.Click(list, "simpleButton2");
-                Assert.Equal(new[] { "患者姓名不能为空", "保存成功" }, Ui.Messages);
+                Assert.Equal(new[] { "患者姓名不能为空", "保存失败", "保存成功" }, Ui.Messages.Select(m => m.StartsWith("保存失败") ? "保存失败" : m));
                 Query(list, name);
                 Assert.Equal(1, Ui.RowCount(list));
                 Assert.Equal(new[] { "女", "58", "自行来院" }, new[] { "Gender", "Age", "CW_Coming_Way_Code" }.Select(f => Ui.Cell(list, 0, f)));
