@@ -33,7 +33,7 @@ namespace ZenteTor.Tests
             return guid;
         }
 
-        /// <summary>Posts one row to a data service address, as other parts of the platform store what the case form doesn't.</summary>
+        /// <summary>Posts one row to a data service address through the program's own client.</summary>
         public static void Post<T>(string address, T row) =>
             Assert.True(new HttpClientFactory<T>().VisitFactory().Post(address, new List<T> { row }).Success);
 
