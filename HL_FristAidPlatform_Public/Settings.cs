@@ -66,6 +66,6 @@ namespace HL_FristAidPlatform_Public
         /// <summary>The cTnI limit, "value,unit".</summary>
         public static string ctni = Config10018;
         /// <summary>The cTnT limit, "value,unit".</summary>
-        public static string SecondaryConfigText = Config10019;
+        public static string ctnt = Config10019;
     }
 }

@@ -55,11 +55,11 @@ namespace ZenteTor {
         /// </summary>
         public string[] arrctni = ctni.Split(',');
         /// <summary>
-        /// Same timing as arrctni: split from SecondaryConfigText at construction, not from the
+        /// Same timing as arrctni: split from ctnt at construction, not from the
         /// Config10019 value set in Load. Since an initializer can only read static members,
-        /// SecondaryConfigText is shared static state.
+        /// ctnt is shared static state.
         /// </summary>
-        public string[] arrctnt = SecondaryConfigText.Split(',');
+        public string[] arrctnt = ctnt.Split(',');
         /// <summary>
         /// 0 marks that no ECG is recorded; the same convention is used for IsCTNT.
         /// </summary>
@@ -510,11 +510,11 @@ namespace ZenteTor {
         /// </summary>
         public event EventHandler RefreshsUnit;
         private void Form_Unit_Load(object sender, EventArgs e) {
-            // ctni and SecondaryConfigText are static, so this assignment changes them for every
+            // ctni and ctnt are static, so this assignment changes them for every
             // form in the process, not just this one. It runs before the Bind calls so they see
             // the configured values.
             ctni = HL_FristAidPlatform_Public.PublicClassForDataBase.Config10018;
-            SecondaryConfigText = HL_FristAidPlatform_Public.PublicClassForDataBase.Config10019;
+            ctnt = HL_FristAidPlatform_Public.PublicClassForDataBase.Config10019;
             // 窗体初始化
             BindOnsetTimeInterval();
             BindConditionAssessment();
