@@ -85,8 +85,7 @@ namespace ZenteTor
                 ClientFactory<T_Service_ChestPain_CTNTDTO> thisclient = new HttpClientFactory<T_Service_ChestPain_CTNTDTO>();
                 Client<T_Service_ChestPain_CTNTDTO> clientcom = thisclient.VisitFactory();
                 // The service takes a list, even though only one record is ever sent.
-                var obj = clientcom.Post(strLoadUrl, lstCTNT);
-                return obj.Success;
+                return clientcom.Post(strLoadUrl, lstCTNT).Success;
             }
             catch (Exception ex)
             {
@@ -262,7 +261,7 @@ namespace ZenteTor
             {
                 try
                 {
-                    string id = txt_IdentityCard.Text.ToString().Trim();
+                    string id = txt_IdentityCard.Text.Trim();
                     try
                     {
                         //看看这个人的18位身份证是否正确
@@ -287,7 +286,7 @@ namespace ZenteTor
                             // Characters 7 to 14 are read as yyyyMMdd. For example, "19900115"
                             // becomes "1990-01-15" before TryParse.
                             string birth = id.Substring(6, 8).Insert(6, "-").Insert(4, "-");
-                            DateTime time; time = new DateTime();
+                            DateTime time;
                             if (!DateTime.TryParse(birth, out time))
                             {
                                 lbl_IdentityCard.Visible = true;

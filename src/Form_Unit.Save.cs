@@ -166,13 +166,13 @@ namespace ZenteTor
                 firstAIDInfoDTO.Serious_Disease_Medical_Insurance = PublicClass.ToString(this.radioGroup_Serious_Disease_Medical_Insurance.EditValue, "");
                 //是否为危急重症
                 firstAIDInfoDTO.Distress_Case = PublicClass.ToString(this.radioGroup_Distress_Case.EditValue, "");
-                string _Distress_Case_Detail_String = string.Empty;
                 string _Distress_Case_Detail_Values = string.Empty;
+                string _Distress_Case_Detail_Texts = string.Empty;
                 // The values of the checked items are joined with "|" into Distress_Case_Detail,
                 // the codes the print and the reload read. The matching texts are collected but
                 // never used.
-                PublicClass.GetCheckedListBoxItemValues(this.checkedListBox_Distress_Case_Detail, "|", ref _Distress_Case_Detail_String, ref _Distress_Case_Detail_Values);
-                firstAIDInfoDTO.Distress_Case_Detail = _Distress_Case_Detail_String;
+                PublicClass.GetCheckedListBoxItemValues(this.checkedListBox_Distress_Case_Detail, "|", ref _Distress_Case_Detail_Values, ref _Distress_Case_Detail_Texts);
+                firstAIDInfoDTO.Distress_Case_Detail = _Distress_Case_Detail_Values;
                 // When no arrival mode is chosen, the code defaults to "0", which matches none of
                 // the branches below, so no arrival times are sent.
                 string firstAid_ComingWayCode = PublicClass.ToString(this.radioGroup_CW_Coming_Way_Code.EditValue, "0");
@@ -687,8 +687,7 @@ namespace ZenteTor
                 // The server endpoint takes a list, so the single record is wrapped in a list of
                 // one.
                 chestPainUnitDTOs.Add(chestPainUnitDTO);
-                var v = new HttpClientFactory<ChestPainUnitDTO>();
-                var httpClient = v.VisitFactory();
+                var httpClient = new HttpClientFactory<ChestPainUnitDTO>().VisitFactory();
                 var result = httpClient.Post(url, chestPainUnitDTOs);
                 // A failed save shows the server message and leaves the form open.
                 if(result.Success)
