@@ -10,7 +10,7 @@ namespace ZenteTor.Tests
 {
     public class CaseFormTests
     {
-        /// <summary>J11: a section header folds its section to the caption band and unfolds it again.</summary>
+        /// <summary>A section header folds its section to the caption band and unfolds it again.</summary>
         [Fact]
         public void SectionHeaderFoldsAndUnfoldsItsSection()
         {
@@ -26,7 +26,7 @@ namespace ZenteTor.Tests
 
         private static bool Shown(Form form, string name) => Ui.Find<Control>(form, name).Visible;
 
-        /// <summary>J10: an 18-digit ID sets and locks 性别 and 年龄 (from the birth date); a wrong one says so.</summary>
+        /// <summary>An 18-digit ID sets and locks 性别 and 年龄 (from the birth date); a wrong one says so.</summary>
         [Fact]
         public void IdentityCardSetsGenderAndAge()
         {
@@ -46,7 +46,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J10: a malformed phone shows its hint, and a vital sign outside its range turns red, its bounds staying black.</summary>
+        /// <summary>A malformed phone shows its hint, and a vital sign outside its range turns red, its bounds staying black.</summary>
         [Fact]
         public void PhoneAndVitalSignsAreCheckedWhileTyping()
         {
@@ -64,7 +64,7 @@ namespace ZenteTor.Tests
         }
 
         /// <summary>
-        /// J10: a troponin value above the configured limit ("value,unit") turns red and sets 阳性,
+        /// A troponin value above the configured limit ("value,unit") turns red and sets 阳性,
         /// one at or under it 阴性, in each round's own status; values in another unit are converted first.
         /// A new D-dimer unit re-checks its value.
         /// </summary>
@@ -106,7 +106,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J11: each answer shows or hides its follow-up fields as its handler says.</summary>
+        /// <summary>Each answer shows or hides its follow-up fields as its handler says.</summary>
         [Fact]
         public void AnswersShowTheirFollowUpFields()
         {

@@ -23,7 +23,7 @@ namespace ZenteTor.Tests
         }
 
         /// <summary>
-        /// J7: the ECG uploads check their times and the size limit, a failed upload says so, 查看 shows the image,
+        /// The ECG uploads check their times and the size limit, a failed upload says so, 查看 shows the image,
         /// a removed ECG is gone, and an opened panel with no ECG is removed without one.
         /// </summary>
         [Fact]
@@ -85,7 +85,7 @@ namespace ZenteTor.Tests
         private static readonly string[] Second = { "radioGroup2", "comboBoxEdit1", "comboBoxEdit3", "textEdit1" };
         private static readonly string[] Third = { "radioGroup3", "comboBoxEdit4", "comboBoxEdit6", "textEdit2" };
 
-        /// <summary>J8: troponin rounds are stored by 保存, reload with sign, unit and status, and a deleted round stays deleted.</summary>
+        /// <summary>Troponin rounds are stored by 保存, reload with sign, unit and status, and a deleted round stays deleted.</summary>
         [Fact]
         public void TroponinRoundsAreSavedReloadedAndDeleted()
         {
@@ -122,7 +122,7 @@ namespace ZenteTor.Tests
         }
 
         /// <summary>
-        /// J9: the address lookups start at the configured province, city and county; a new province
+        /// The address lookups start at the configured province, city and county; a new province
         /// moves the city to its first one, whose counties follow, with the county after a reload (Config116) where the city holds it.
         /// </summary>
         [Fact]
@@ -145,7 +145,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J4: a case stored without its treatment or its first-aid section opens with the other sections filled.</summary>
+        /// <summary>A case stored without its treatment or its first-aid section opens with the other sections filled.</summary>
         [Fact]
         public void CaseWithAMissingSectionOpensWithTheOthers()
         {
@@ -167,7 +167,7 @@ namespace ZenteTor.Tests
                 new object[] { Ui.Find<TextBox>(form, "txt_Doctor_Name").Text, Ui.Find<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue }));
         }
 
-        /// <summary>J11: a loaded case shows the fields of its answers (LoadVisible), with their checks applied.</summary>
+        /// <summary>A loaded case shows the fields of its answers (LoadVisible), with their checks applied.</summary>
         [Fact]
         public void LoadedCaseShowsTheFieldsOfItsAnswers()
         {

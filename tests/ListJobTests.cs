@@ -33,7 +33,7 @@ namespace ZenteTor.Tests
             }
         });
 
-        /// <summary>J1: the list filters by 建档时间 (whole end day), 来院方式, 初步诊断 and 姓名, and shows codes as text.</summary>
+        /// <summary>The list filters by 建档时间 (whole end day), 来院方式, 初步诊断 and 姓名, and shows codes as text.</summary>
         [Fact]
         public void ListFiltersCasesAndShowsCodesAsText()
         {
@@ -62,7 +62,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J2: the pager shows page x of y and the total, and a page choice shows that page.</summary>
+        /// <summary>The pager shows page x of y and the total, and a page choice shows that page.</summary>
         [Fact]
         public void PagerShowsTheChosenPage()
         {
@@ -79,7 +79,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J3: 添加患者 stores the case entered in the form and the list shows it; an empty 姓名 stores nothing, a 年龄 that is no number says the save failed.</summary>
+        /// <summary>添加患者 stores the case entered in the form and the list shows it; an empty 姓名 stores nothing, a 年龄 that is no number says the save failed.</summary>
         [Fact]
         public void AddedCaseIsStoredAndListed()
         {
@@ -106,7 +106,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J4: a double-clicked case opens filled in; a changed field is saved on the same case.</summary>
+        /// <summary>A double-clicked case opens filled in; a changed field is saved on the same case.</summary>
         [Fact]
         public void OpenedCaseIsEditedInPlace()
         {
@@ -133,7 +133,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J5: 删除病例, confirmed, removes the case from the list and shows the service's message.</summary>
+        /// <summary>删除病例, confirmed, removes the case from the list and shows the service's message.</summary>
         [Fact]
         public void DeletedCaseLeavesTheList()
         {
@@ -148,7 +148,7 @@ namespace ZenteTor.Tests
             });
         }
 
-        /// <summary>J12: 上转 on an open case marks it referred, and the list shows 已上转.</summary>
+        /// <summary>上转 on an open case marks it referred, and the list shows 已上转.</summary>
         [Fact]
         public void ReferredCaseShowsAsReferred()
         {
@@ -173,7 +173,7 @@ namespace ZenteTor.Tests
         }
 
         /// <summary>
-        /// J6: 打印 previews the case's filled time record sheet and raises its print count; the 来院方式 box
+        /// 打印 previews the case's filled time record sheet and raises its print count; the 来院方式 box
         /// follows the stored code, and an NSTEMI case's ARB/ACEI box its own column.
         /// </summary>
         [Fact]
