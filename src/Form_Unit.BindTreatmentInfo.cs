@@ -568,7 +568,7 @@ namespace ZenteTor
                         if (ChestPainUnit_OutComeInfo_DT.Rows.Count > 0)
                         {
                             // The outcome section has its own CP_Diagnosis_Code, which is bound to a
-                            // separate radio group from the treatment diagnosis set at line 182.
+                            // separate radio group from the treatment diagnosis set above.
                             string CP_Diagnosis_Code1 = HL_FristAidPlatform_Public.PublicClass.ToString(ChestPainUnit_OutComeInfo_DT.Rows[0]["CP_Diagnosis_Code"], "");
                             radioGroup1.EditValue = CP_Diagnosis_Code1;
 
